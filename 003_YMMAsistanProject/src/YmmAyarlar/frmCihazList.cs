@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using ObdaTor;
+using ObdaTor.Business;
+
+namespace YMMAsistanProject.YmmAyarlar
+{
+    public partial class frmCihazList : Form
+    {
+        public frmCihazList()
+        {
+            InitializeComponent();
+        }
+
+        void Listele()
+        {
+            dbCon db = new dbCon();
+            var GirisCihazId = dbUtils.GetDeviceId();
+            // The device this session runs on is left out, so its own active flag cannot be
+            // changed here.
+            var cihazlist = db.TnmCihaz.Where(t => t.id != GirisCihazId).ToList();
+            BindingList<ObdaTor.ModelEntity.TnmCihaz> blist = new BindingList<ObdaTor.ModelEntity.TnmCihaz>();
+            foreach (var item in cihazlist)
+            {
+                blist.Add(item);
+            }
+            gridCCihaz_Ust.DataSource = blist;
+        }
+        private void seviyeKaydet()
+        {
+            try
+            {
+                dbCon db = new dbCon();
+                // DataRowCount covers only rows passing the auto-filter row, so rows hidden by a
+                // filter are not saved.
+                for (int i = 0; i < gridVCihaz_Ust.DataRowCount; i++)
+                {
+                    var obj = (ObdaTor.ModelEntity.TnmCihaz)gridVCihaz_Ust.GetRow(i);
+                    if (obj == null) continue;
+                    if (obj.id == 0) continue;
+                    ObdaTor.ModelEntity.TnmCihaz _modul;
+                    if (obj.id != 0)
+                    { _modul = db.TnmCihaz.Find(obj.id); }
+                    else
+                    { _modul = new ObdaTor.ModelEntity.TnmCihaz(); };
+                    _modul.aktif = obj.aktif;
+                    _modul.id = obj.id;
+                    if (obj.id == 0) db.TnmCihaz.Add(_modul);
+                    // Saved one row at a time; if a later row fails, the rows before it stay
+                    // saved.
+                    db.SaveChanges();
+                }
+
+                Listele();
+                gridVCihaz_Ust.PostEditor();
+            }
+            catch (Exception)
+            {
+                // On failure the grid reloads from the database, dropping unsaved ticks, with no
+                // message.
+                Listele();
+            }
+        }
+        private void frmAnlasmaKartlar_Shown(object sender, EventArgs e)
+        {
+            repCihaz.DataSource = BusData.CihazTipList;
+            Listele();
+        }
+
+        private void btnYeni_Click(object sender, EventArgs e)
+        {
+            seviyeKaydet();
+        }
+    }
+}
