@@ -180,7 +180,6 @@ namespace ObdaTor.Services
 
         static DataTable ExcelToDataTable(string filePath)
         {
-            ExcelPackage.LicenseContext = LicenseContext.Commercial;
             DataTable dt = new DataTable();
             using (ExcelPackage package = new ExcelPackage(new FileInfo(filePath)))
             {
@@ -215,7 +214,6 @@ namespace ObdaTor.Services
 
         public static DataTable GetDataTableFromExcel(string path, bool hasHeader = true, int selectedIndex = 0)
         {
-            ExcelPackage.LicenseContext = OfficeOpenXml.LicenseContext.Commercial;
             using (var excelPackage = new ExcelPackage())
             {
                 // Load excel stream
