@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using YMMAsistan.Ayarlar.Kullanici;
 using ObdaTor.Business;
 using ObdaTor.Business.Enums;
 using ObdaTor.ModelDto;
