@@ -1,4 +1,4 @@
-using System.Data.SqlClient;
+using System.Data.SQLite;
 using System.Linq;
 using ObdaTor.Business;
 using ObdaTor.ModelDto;
@@ -32,7 +32,7 @@ namespace ObdaTor.Services
 
             // SqlQuery maps result columns to DTO properties by name, so each alias in the select
             // must match a property on MusteriBilgiDto.
-            var query = db.Database.SqlQuery<MusteriBilgiDto>(sql, new SqlParameter("@id", id)).FirstOrDefault();
+            var query = db.Database.SqlQuery<MusteriBilgiDto>(sql, new SQLiteParameter("@id", id)).FirstOrDefault();
             return query;
         }
     }

@@ -1,4 +1,4 @@
-using System.Data.SqlClient;
+using System.Data.SQLite;
 using System.Linq;
 using ObdaTor.Business;
 using ObdaTor.ModelDto;
@@ -18,7 +18,7 @@ namespace ObdaTor.Services
                     left join tnm_ymm_oda o on o.id=y.tnm_ymm_oda_id 
                     left join tnm_il il on il.id=y.tnm_il_id 
                     where y.id=@id";
-            var ymm=db.Database.SqlQuery<YmmListDto>(sql, new SqlParameter("@id", id)).FirstOrDefault();
+            var ymm=db.Database.SqlQuery<YmmListDto>(sql, new SQLiteParameter("@id", id)).FirstOrDefault();
             return ymm;
         }
     }

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using System.Data.SqlClient;
+using System.Data.SQLite;
 using System.Linq;
 using ObdaTor.Business;
 using ObdaTor.ModelDto;
@@ -38,7 +38,7 @@ namespace ObdaTor.Services
                           inner join ymm_musteri m on m.id=f.ymm_satici_musteri_id
                           where isnull(f.karsit_inceleme_ymm_fatura_id,0)=0 and  f.ymm_sozlesme_donem_id=@ymmDonemId";
 
-            var query = db.Database.SqlQuery<YuklencekFaturalarDto>(sql, new SqlParameter("@ymmDonemId", ymmDonemId)).ToList();
+            var query = db.Database.SqlQuery<YuklencekFaturalarDto>(sql, new SQLiteParameter("@ymmDonemId", ymmDonemId)).ToList();
                 return query;
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace ObdaTor.Services
                                   inner join ymm_fatura_yuklenen_kdv yk on yk.ymm_fatura_id=f.id 
                                   where isnull(f.karsit_inceleme_ymm_fatura_id,0)=0 and  f.ymm_sozlesme_donem_id=@ymmDonemId";
 
-            var query = db.Database.SqlQuery<YuklencekFaturalarDto>(sql, new SqlParameter("@ymmDonemId", ymmDonemId)).ToList();
+            var query = db.Database.SqlQuery<YuklencekFaturalarDto>(sql, new SQLiteParameter("@ymmDonemId", ymmDonemId)).ToList();
             return query;
         }
 
@@ -97,7 +97,7 @@ namespace ObdaTor.Services
                                   where 1=1 and ku.tnm_kullanici_id =@kullaniciId
                                   group by mu.id, mu.ad,mu.vergi_numara";
 
-            var customerList = db.Database.SqlQuery<FaturaListDto>(Sql, new SqlParameter("@kullaniciId", kullaniciId)).ToList();
+            var customerList = db.Database.SqlQuery<FaturaListDto>(Sql, new SQLiteParameter("@kullaniciId", kullaniciId)).ToList();
 
             return customerList;
         }

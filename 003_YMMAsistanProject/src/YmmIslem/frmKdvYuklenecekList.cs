@@ -3,7 +3,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
+using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using ObdaTor;
@@ -403,8 +403,8 @@ inner join ymm_sozlesme_kullanici ku on ku.ymm_sozlesme_id=so.id
 inner join tnm_sozlesme_konu_view sok on sok.id=so.tnm_sozlesme_konu_id 
 where do.aktif=1 {whereKullanici} {whereMusteri} ";
                 donemler = (new dbCon()).Database.SqlQuery<BaseClass>(sql,
-                    new SqlParameter("@kullaniciId", lkUpKullanici.EditValue.ToLong()),
-                    new SqlParameter("@musteriId", lkUpMusteri.EditValue.ToLong())).ToList();
+                    new SQLiteParameter("@kullaniciId", lkUpKullanici.EditValue.ToLong()),
+                    new SQLiteParameter("@musteriId", lkUpMusteri.EditValue.ToLong())).ToList();
                 lkUpMusteriDonem.Properties.DataSource = donemler;
             }
             else
