@@ -35,7 +35,7 @@ namespace YMMAsistan.Tests
             Assert.Equal("9876543210", dt.Rows[1]["Vergi No"]);
             Assert.Equal("150.5", dt.Rows[0]["Tutar"].ToString().Replace(',', '.'));
 
-            Assert.Equal(0, Excel.GetDataTableFromExcel(yol, true, 1).Columns.Count);
+            Assert.Empty(Excel.GetDataTableFromExcel(yol, true, 1).Columns);
             Assert.Equal(new[] { "Faturalar", "Bos" }, Excel.GetExcelPageList(yol));
         }
 

@@ -19,6 +19,7 @@ using YMMAsistanProject.YmmIslem;
 using YMMAsistanProject.YmmAyarlar.TanimIslemleri.UTanimlar;
 using System.Runtime.InteropServices;
 using ObdaTor.Services;
+using ModelDto = ObdaTor.ModelDto;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraEditors.Repository;
 using Image = System.Drawing.Image;

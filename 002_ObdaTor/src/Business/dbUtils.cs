@@ -5,6 +5,8 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using ObdaTor.ModelDto;
 using ObdaTor.ModelEntity;
 
@@ -104,6 +106,17 @@ namespace ObdaTor.Business
             long kullaniciId = aktifKullanici.id;
             var sablonlar = db.TnmKullaniciGrup.Where(t => t.tnm_kullanici_id == kullaniciId).Select(t => t.tnm_kullanici_yetki_id);
             return db.TnmKullaniciYetkiDetay.Where(t => sablonlar.Contains(t.tnm_kullanici_yetki_id)).ToList();
+        }
+
+        /// <summary>
+        /// Exports the view, with its current filters, to an Excel file the user names.
+        /// </summary>
+        public static void ExcelAktar(GridView view)
+        {
+            SaveFileDialog sfd = new SaveFileDialog { Filter = "Excel Dosyası (*.xlsx)|*.xlsx", DefaultExt = "xlsx" };
+            if (sfd.ShowDialog() != DialogResult.OK)
+                return;
+            view.ExportToXlsx(sfd.FileName);
         }
 
         public static long GetDeviceId()

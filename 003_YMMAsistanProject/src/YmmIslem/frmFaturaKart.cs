@@ -19,7 +19,6 @@ using DevExpress.XtraEditors.Controls;
 using ObdaTor.ModelDto;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ObdaTor.Helpers;
 
 namespace YMMAsistanProject.YmmIslem
 {

@@ -33,12 +33,8 @@ using DevExpress.XtraGrid.Service;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.Customization;
 using ObdaTor.Services;
-using ObdaTor.Dao;
 using ObdaTor;
-using YMMAsistanProject.Packages.Class;
-using ObdaTor.Classes;
 using DevExpress.XtraPrinting;
-using ObdaTor.Functions;
 using ObdaTor.Extensions;
 
 namespace YMMAsistanProject.YmmIslem

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ObdaTor;
-using YMMAsistanOCR;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace YMMAsistanProject.YmmIslem

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using ObdaTor.Model;
-using YMMAsistanProject.Classes.Common;
 using ObdaTor.ModelDto;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

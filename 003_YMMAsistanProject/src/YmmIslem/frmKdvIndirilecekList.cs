@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using ObdaTor.Business;
 using ObdaTor.Services;
 using System.Linq.Expressions;
-using static YMMAsistanOCR.newEfaBasePage;
 using Newtonsoft.Json.Linq;
 using ObdaTor.ModelYmmEntity;
 

@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using ObdaTor;
 using ObdaTor.Business;
-using ObdaTor.DataContext;
 using ObdaTor.Extensions;
 using ObdaTor.ModelDto;
 using YMMAsistanProject.Properties;

@@ -11,7 +11,6 @@ using ObdaTor.Business;
 using ObdaTor.Extensions;
 using ObdaTor.ModelDto;
 using ObdaTor.Services;
-using YMMAsistanProject.YmmIslem.Popup;
 
 namespace YMMAsistanProject.YmmIslem
 {
@@ -179,7 +178,7 @@ namespace YMMAsistanProject.YmmIslem
             lkUpKullanici.Properties.DataSource = BusData.tnmKullaniciList;
             // The current user is preselected, and only admins get the user picker enabled to view
             // other users' clients.
-            lkUpKullanici.EditValue = Business.dbUtils.aktifKullanici.id;
+            lkUpKullanici.EditValue = dbUtils.aktifKullanici.id;
             if (dbUtils.aktifKullanici.isAdmin) lkUpKullanici.Enabled = true;
 
             //Yüklenim Türü

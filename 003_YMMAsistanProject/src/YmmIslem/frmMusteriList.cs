@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using ObdaTor;
 using DevExpress.XtraGrid.Views.Grid;
 using ObdaTor.ModelDto;
-using YMMAsistanOCR;
 using YMMAsistanProject.YmmTools;
 
 namespace YMMAsistanProject.YmmIslem

@@ -11,7 +11,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ObdaTor;
 using ObdaTor.Business;
-using ObdaTor.Enum;
 using ObdaTor.Extensions;
 using ObdaTor.ModelEntity;
 using ObdaTor.ModelYmmEntity;
