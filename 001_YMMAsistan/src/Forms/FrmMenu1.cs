@@ -10,7 +10,6 @@ using YMMAsistanProject.YmmAyarlar.TanimIslemleri.UTanimlar;
 using YMMAsistanProject.YmmAyarlar;
 using ObdaTor.Business;
 using ObdaTor.Core.Enums;
-using YMMAsistanProject.Utils;
 using YMMAsistanProject.YmmYonetim;
 using System.Diagnostics;
 using ObdaTor;
@@ -743,6 +742,32 @@ namespace YMMAsistan.Forms
                 frmLogink.Activate();
 
             ArkaPlanKapat();
+        }
+
+        frmCihazList frmCihazListink;
+
+        private void barButtonPrgTnmCihaz_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (frmCihazListink == null || frmCihazListink.IsDisposed)
+            {
+                frmCihazListink = new frmCihazList();
+                frmCihazListink.MdiParent = this;
+                frmCihazListink.Show();
+            }
+            else
+                frmCihazListink.Activate();
+
+            ArkaPlanKapat();
+        }
+
+        /// <summary>
+        /// Backs the database up as the exit prompt does, behind the wait form.
+        /// </summary>
+        private void btYedekle_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            splashScreen.ShowWaitForm();
+            BusData.YedekAl(dbUtils.Database);
+            splashScreen.CloseWaitForm();
         }
 
         /// <summary>

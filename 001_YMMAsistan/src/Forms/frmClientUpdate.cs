@@ -2,6 +2,7 @@ using Ionic.Zip;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -67,7 +68,8 @@ namespace YMMAsistan.Forms
                 var oppena = Application.StartupPath + "\\YmmAsistanClient.zip";
                 ExtractFileToDirectory(oppena, Application.StartupPath);
             };
-            istemci.DownloadFileAsync(new Uri("http://..../YmmAsistanClient.zip"), "YmmAsistanClient.zip");
+            // The update server's address: the GuncellemeAdres setting of App.config.
+            istemci.DownloadFileAsync(new Uri(ConfigurationManager.AppSettings["GuncellemeAdres"] ?? "http://..../YmmAsistanClient.zip"), "YmmAsistanClient.zip");
         }
         public void ExtractFileToDirectory(string zipFileName, string outputDirectory)
         {

@@ -369,6 +369,7 @@ namespace YMMAsistan.Forms
             this.btYedekle.Name = "btYedekle";
             this.btYedekle.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
             this.btYedekle.Tag = "yedekle";
+            this.btYedekle.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btYedekle_ItemClick);
             this.btYedekle.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             //
             // btnSozlesmeler

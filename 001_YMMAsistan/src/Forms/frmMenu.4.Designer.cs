@@ -111,6 +111,7 @@ namespace YMMAsistan.Forms
 			this.ribbonPageGroup15.Tag = "tanimlarvesistemguncellemeleri";
 			this.ribbonPageGroup15.Text = "Tanımlar ve Sistem Güncellemeleri";
 			this.ribbonPageGroup6.ItemLinks.Add(this.barBtnLog);
+			this.ribbonPageGroup6.ItemLinks.Add(this.barButtonPrgTnmCihaz);
 			this.ribbonPageGroup6.ItemLinks.Add(this.barBtnServis);
 			this.ribbonPageGroup6.ItemLinks.Add(this.btYedekle);
 			this.ribbonPageGroup6.ItemLinks.Add(this.btnHakkimizda);

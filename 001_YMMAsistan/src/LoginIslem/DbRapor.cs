@@ -1,5 +1,6 @@
 using ObdaTor;
 using ObdaTor.Business;
+using ObdaTor.Services;
 
 namespace YMMAsistan.LoginIslem
 {
@@ -10,6 +11,8 @@ namespace YMMAsistan.LoginIslem
     {
         public static void sqlRaporInsert(dbCon db)
         {
+            // The default print templates, each added only when missing.
+            UpdateService.sqlRaporInsert();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Text;
 using System.Net;
@@ -11,6 +12,12 @@ namespace ObdaTor.Services
 {
     public class WebService
     {
+        /// <summary>
+        /// The licence server's address: the LisansServisAdres setting of App.config, or the
+        /// vendor's address when it is not set.
+        /// </summary>
+        private static string LisansAdres => ConfigurationManager.AppSettings["LisansServisAdres"] ?? "https://lisans.vendor.example/api/lisans";
+
         /// <summary>
         /// Prefixes url with the active firm's service address. On success it returns that address
         /// joined to the "path" field of the JSON reply. Any failure, including an error status,
@@ -82,7 +89,7 @@ namespace ObdaTor.Services
                 var db = new dbCon();
                 var firma = db.TnmFirma.FirstOrDefault();
                 TnmCihaz tnmCihaz = db.TnmCihaz.Find(dbUtils.deviceId);
-                string url = "https://lisans.vendor.example/api/lisans/basvur";
+                string url = LisansAdres + "/basvur";
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
                 httpWebRequest.ServicePoint.ConnectionLimit = 100;
                 var header = new WebHeaderCollection();
@@ -145,7 +152,7 @@ namespace ObdaTor.Services
                 var firma = db.TnmFirma.FirstOrDefault();
                 TnmCihaz tnmCihaz = db.TnmCihaz.Find(dbUtils.deviceId);
                 // Query values are joined into the URL as they are, without encoding.
-                string url = "https://lisans.vendor.example/api/lisans/getlisans?vno="+firma.vergi_no +"&cihazKodu="+tnmCihaz.kod;
+                string url = LisansAdres + "/getlisans?vno="+firma.vergi_no +"&cihazKodu="+tnmCihaz.kod;
                 HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
                 httpWebRequest.ServicePoint.ConnectionLimit = 100;
                 var header = new WebHeaderCollection();
