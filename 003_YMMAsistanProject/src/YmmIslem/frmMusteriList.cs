@@ -72,7 +72,7 @@ namespace YMMAsistanProject.YmmIslem
             else if (cbKriterDurum.SelectedIndex == 2)
                 _kriterDurum = "and ym.aktif=0";
 
-            string _kriterTastik = string.Format("and tip={0} or tip=2", musteriTip);
+            string _kriterTastik = string.Format("and (tip={0} or tip=2)", musteriTip);
 
             string _query = string.Format(@"select ym.*,CONCAT(il.ad,' ',ba.ad,' ',ym.banka_sube) as banka_bilgileri,me.ad as tnm_meslek_ad from ymm_musteri ym
                                    LEFT JOIN tnm_banka ba on ba.id=ym.tnm_banka_id

@@ -59,8 +59,8 @@ namespace YMMAsistanProject.YmmIslem
             // every contract is loaded. The fragment starts with "and" because the query ends in
             // "where 1=1".
             if (cbKriterDurum.SelectedIndex == 0) { durum = ""; }
-            else if (cbKriterDurum.SelectedIndex == 1) { durum = "and ym.aktif=1"; }
-            else if (cbKriterDurum.SelectedIndex == 2) { durum = "and ym.aktif=0"; }
+            else if (cbKriterDurum.SelectedIndex == 1) { durum = "and s.aktif=1"; }
+            else if (cbKriterDurum.SelectedIndex == 2) { durum = "and s.aktif=0"; }
 
             string sorgu = string.Format(@"select 
                                    s.id,
