@@ -679,6 +679,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (disposing) provider.Dispose();
             base.Dispose(disposing);
         }
+        public string GetError(Control control) => provider.GetError(control);
     }
 }
 
