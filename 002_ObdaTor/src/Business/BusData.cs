@@ -176,14 +176,16 @@ namespace ObdaTor.Business
             try
             {
                 DateTime tarih = DateTime.Today;
-                string url = "https://www.tcmb.gov.tr/kurlar/today.xml";
+                // The bank's address (App.config, appSettings TcmbKurAdres) ends with "/kurlar/".
+                string adres = System.Configuration.ConfigurationManager.AppSettings["TcmbKurAdres"];
+                string url = adres + "today.xml";
 
                 if (_tarih != null)
                 {
                     tarih = (DateTime)_tarih;
                     string ayyil = tarih.ToString("yyyyMM");
                     string gunaayyil = tarih.ToString("ddMMyyyy");
-                    url = string.Format("https://www.tcmb.gov.tr/kurlar/{0}/{1}.xml", ayyil, gunaayyil);
+                    url = string.Format("{0}{1}/{2}.xml", adres, ayyil, gunaayyil);
                 }
 
                 System.Xml.XmlDocument document = new System.Xml.XmlDocument();

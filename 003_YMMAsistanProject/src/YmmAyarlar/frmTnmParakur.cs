@@ -62,7 +62,7 @@ namespace YMMAsistanProject.YmmAyarlar
             if (txtBasTar.EditValue == null)
                 txtBasTar.DateTime = DateTime.Today;
 
-            DateTime tarih = txtBasTar.DateTime;
+            DateTime tarih = txtBasTar.DateTime.Date;
             int kur_yok_sayi = 0;
             // Each failed fetch steps back one day, and the count is checked after the step, so 11
             // dates are tried in all, for example from the 15th down to the 5th.
