@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors
         internal TextEdit(RepositoryItemTextEdit props)
         {
             textProps = props;
-            props.Changed += (s, e) => { if (props.MaxLength > 0) MaxLength = props.MaxLength; };
+            props.Changed += (s, e) => { if (props.MaxLength > 0) MaxLength = props.MaxLength; PasswordChar = props.PasswordChar; };
         }
 
         public RepositoryItemTextEdit Properties => textProps;
@@ -817,6 +817,8 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get => maxLength; set { maxLength = value; OnChanged(); } }
+        char passwordChar;
+        public char PasswordChar { get => passwordChar; set { passwordChar = value; OnChanged(); } }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit

@@ -235,8 +235,9 @@ namespace DevExpress.XtraNavBar
                 foreach (var link in g.ItemLinks)
                 {
                     var l = link;
-                    var ll = new LinkLabel { Text = l.Item.Caption, AutoSize = true, Margin = new Padding(12, 2, 0, 2), Image = l.Item.ImageOptions.SmallImage, ImageAlign = ContentAlignment.MiddleLeft };
-                    if (ll.Image != null) ll.Padding = new Padding(20, 0, 0, 0);
+                    // Mono's LinkLabel clips its text by a Padding and draws an image over the text, so
+                    // the link's small image is left out.
+                    var ll = new LinkLabel { Text = l.Item.Caption, AutoSize = true, Margin = new Padding(12, 2, 0, 2) };
                     ll.LinkClicked += (s, e) => l.Item.RaiseLinkClicked(l);
                     list.Controls.Add(ll);
                 }
