@@ -36,7 +36,7 @@ namespace ObdaTor.Services
         /// The first SaveChanges is needed so that r.id is set before the design row points to it.
         /// Every new template starts from the same blank design resource.
         /// </summary>
-        private static void RaporEkleKontrol(string raporAd)
+        public static void RaporEkleKontrol(string raporAd)
         {
             
                 var db = new dbCon();
