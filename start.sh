@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts YMM Asistan on this machine: builds it, makes the database file from the schema when it
-# is missing, starts the stand-in servers (licence, update) and runs the program with mono, on the
+# is missing, starts the stand-in servers (licence, update, exchange rates) and runs the program with mono, on the
 # display or under xvfb-run when there is none. Login: admin / admin.
 set -e
 cd "$(dirname "$0")"
@@ -20,10 +20,11 @@ con.commit()
 PY
 fi
 
-mkdir -p "$app/Guncelleme"
+mkdir -p "$app/Guncelleme" "$app/Kurlar"
 python3 stubs/LisansServer/lisans_server.py 8790 & lisans=$!
 python3 stubs/UpdateServer/update_server.py 8791 "$app/Guncelleme" & guncelleme=$!
-trap 'kill $lisans $guncelleme 2>/dev/null' EXIT
+mono stubs/TcmbKur/bin/Release/net48/TcmbKur.exe "$app/Kurlar" 8792 & kur=$!
+trap 'kill $lisans $guncelleme $kur 2>/dev/null' EXIT
 
 export MONO_IOMAP=all
 if [ -n "$DISPLAY" ]; then
