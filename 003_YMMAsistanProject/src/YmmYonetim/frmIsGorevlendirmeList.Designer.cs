@@ -140,6 +140,7 @@ namespace YMMAsistanProject.YmmYonetim
             // 
             // grid
             // 
+            this.grid.ContextMenuStrip = this.menuSp;
             this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid.Location = new System.Drawing.Point(0, 71);
             this.grid.MainView = this.view;
