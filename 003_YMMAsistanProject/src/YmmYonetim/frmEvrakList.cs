@@ -169,7 +169,7 @@ namespace YMMAsistanProject.YmmYonetim
 			// Every document whose bagli_evrak_id points at a row adds its own joined row, so a
 			// document answered more than once is listed once per answer. The range filters on the
 			// entry date (kullanici_ekleyen_tarih), not on evrak_tarihi.
-			string sql = string.Format("select e.*,be.id as cevap_id,be.evrak_tarihi as cevap_tarihi,d.ad as donem from opr_evrak e \r\nLEFT join opr_evrak be on be.bagli_evrak_id=e.id  \r\nLEFT join ymm_sozlesme_donem d on d.id=e.ymm_sozlesme_donem_id    where e.evrak_tip={0} and (e.kullanici_ekleyen_tarih BETWEEN '{1}' and '{2}')", 
+			string sql = string.Format("select e.*,be.id as cevap_id,be.evrak_tarihi as cevap_tarihi,d.ad as donem from opr_evrak e \r\nLEFT join opr_evrak be on be.bagli_evrak_id=e.id  \r\nLEFT join ymm_sozlesme_donem d on d.id=e.ymm_sozlesme_donem_id    where e.evrak_tip={0} and (e.kullanici_ekleyen_tarih BETWEEN '{1}' and '{2} 23:59:59')", 
 				evrakTip, startDate.ToShortDateDbFormat(), endDate.ToShortDateDbFormat());
 			var dbcontext = new dbCon();
 			dataList = dbcontext.Database.SqlQuery<OprEvrakDto>(sql).ToList();
