@@ -70,7 +70,7 @@ namespace YMMAsistanProject.YmmYonetim
                 long id = view.GetFocusedRowCellValue("id").ToLong();
                 // "e" and "c" are the Tag values of the two buttons in repButton.
                 if (e.Button.Tag.ToString() == "e") gridSecim(true);
-                else if (e.Button.Tag.ToString() == "c") FormAc(id);
+                else if (e.Button.Tag.ToString() == "c") FormAc(id, true);
             }
         }
 
@@ -110,9 +110,9 @@ namespace YMMAsistanProject.YmmYonetim
             gridSecim(true);
         }
 
-        void FormAc(long Id)
+        void FormAc(long Id, bool copy = false)
         {
-            frmIsGorevlendirmeTanim frm = new frmIsGorevlendirmeTanim(Id,null,null,false);
+            frmIsGorevlendirmeTanim frm = new frmIsGorevlendirmeTanim(Id,null,null,copy);
             frm.ShowInTaskbar = false;
             frm.ShowDialog();
             Listele();
