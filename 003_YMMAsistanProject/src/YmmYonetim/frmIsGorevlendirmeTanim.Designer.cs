@@ -554,10 +554,10 @@ namespace YMMAsistanProject.YmmYonetim
             this.grdCol_Sil});
             this.view.GridControl = this.grd;
             this.view.Name = "view";
-            this.view.OptionsBehavior.Editable = false;
             this.view.OptionsCustomization.AllowFilter = false;
             this.view.OptionsCustomization.AllowGroup = false;
             this.view.OptionsCustomization.AllowSort = false;
+            this.view.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.view.OptionsView.ShowGroupPanel = false;
             this.view.RowHeight = 25;
             // 

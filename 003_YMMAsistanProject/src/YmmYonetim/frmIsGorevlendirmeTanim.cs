@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using ObdaTor;
 using ObdaTor.Business;
 using ObdaTor.Extensions;
@@ -73,8 +72,7 @@ namespace YMMAsistanProject.YmmYonetim
             SimpleButton btn = (SimpleButton)s;
             foreach (Control c in Editorler())
                 c.Enabled = TextKontrol;
-            view.OptionsBehavior.Editable = TextKontrol;
-            view.OptionsView.NewItemRowPosition = TextKontrol ? NewItemRowPosition.Bottom : NewItemRowPosition.None;
+            grd.Enabled = TextKontrol;
 
             if (btn.Name == "btnEkle") VeriTemizle();
             if (btn.Name == "btnEkle" || btn.Name == "btnDegistir")
@@ -264,7 +262,7 @@ namespace YMMAsistanProject.YmmYonetim
         private void bt_sil_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             int focus = view.FocusedRowHandle;
-            if (!view.OptionsBehavior.Editable || focus < 0) return;
+            if (focus < 0) return;
             DialogResult dr = MessageBox.Show("Satır Silinsin mi?", "Satır Silme", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (dr == DialogResult.Yes) view.DeleteRow(focus);
         }
