@@ -24,5 +24,6 @@ namespace ObdaTor.ModelDto
         public decimal tutar_kdvsiz { get; set; }
         public decimal tutar_toplam { get; set; }
         public string vergi_numara { get; set; }
+        public string tnm_meslek_ad { get; set; }
     }
 }
