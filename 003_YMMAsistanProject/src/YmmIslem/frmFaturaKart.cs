@@ -412,7 +412,7 @@ namespace YMMAsistanProject.YmmIslem
             if (view.DataRowCount == 0) return;
 
             string sqlSilStr = "delete from ymm_fatura_detay where ymm_fatura_id=" + belge.id.ToString();
-            dbUtils.Execute(sqlSilStr);
+            BusData.Execute(db, sqlSilStr);
             for (int i = 0; i < belgeDetayList.Count(); i++)
             {
                 YmmFaturaDetay kayit = belgeDetayList[i];

@@ -82,7 +82,7 @@ namespace YMMAsistanProject.YmmIslem
         private long ymm_fatura_karsit_inceleme = 0;
 
         private bool karsitIncelemeFaturasiSec = false;
-        private YmmFaturaKarsitInceleme karsitIncelem = new YmmFaturaKarsitInceleme();
+        private YmmFaturaKarsitInceleme karsitIncelem = null;
 
         public frmFaturaList(int _faturaTip, long _ymm_fatura_karsit_inceleme=0 , bool _karsitIncelemeFaturasiSec = false)
         {
@@ -198,8 +198,8 @@ namespace YMMAsistanProject.YmmIslem
 
             // By default only invoices that are not cross-check copies are shown. In picker mode
             // the rows are matched on the reviewed seller through karsit_inceleme_ymm_musteri_id.
-            // In review mode they are matched on ymm_satici_musteri_id. karsitIncelem is created
-            // at declaration, so the null checks only fail when Find returned null.
+            // In review mode they are matched on ymm_satici_musteri_id. karsitIncelem is set only
+            // in review mode, so outside it the default filter applies.
             string faturaFilter = " and fat.karsit_inceleme_ymm_fatura_id is null";
             if (karsitIncelem != null && karsitIncelemeFaturasiSec)
                 faturaFilter = string.Format(" and   fat.karsit_inceleme_ymm_musteri_id  ={0}", karsitIncelem.ymm_satici_musteri_id.ToLong());
