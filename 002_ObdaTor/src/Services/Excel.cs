@@ -121,9 +121,9 @@ namespace ObdaTor.Services
             return t;
         }
 
-        public static DataTable ExcelToDataTableTopluAktarim(string filePath)
+        public static DataTable ExcelToDataTableTopluAktarim(string filePath, int sayfa = 0)
         {
-            DataTable dt = ExcelToDataTable(filePath);
+            DataTable dt = ExcelToDataTable(filePath, sayfa);
             // Drops the sheet's first column before any header search, so the positions of the
             // remaining columns shift left by one.
             dt.Columns.RemoveAt(0);
@@ -178,12 +178,12 @@ namespace ObdaTor.Services
             return table;
         }
 
-        static DataTable ExcelToDataTable(string filePath)
+        static DataTable ExcelToDataTable(string filePath, int sayfa)
         {
             DataTable dt = new DataTable();
             using (ExcelPackage package = new ExcelPackage(new FileInfo(filePath)))
             {
-                ExcelWorksheet sheet = package.Workbook.Worksheets[0];
+                ExcelWorksheet sheet = package.Workbook.Worksheets[sayfa];
                 // Dimension is null on an empty sheet, so this line throws for a blank first
                 // worksheet.
                 var colCount = sheet.Dimension.End.Column;
