@@ -187,7 +187,7 @@ namespace YMMAsistan.Tests
                 HucreYaz(kart, 0, "tutar", "50");
                 var mesajlar = TestDb.Mesajlar(() => FormTests.Alan<SimpleButton>(kart, "btnKaydet").PerformClick());
                 Assert.Empty(mesajlar);
-                var hata = FormTests.Alan<ErrorProvider>(FormTests.Alan<object>(kart, "validatorMsg"), "provider");
+                var hata = FormTests.Alan<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(kart, "validatorMsg");
                 Assert.Equal("Seri ve Sira No Bu Dönemde Kayıtlı!", hata.GetError(FormTests.Alan<TextEdit>(kart, "txtSeriNo")));
             }
             Assert.Equal(1, new dbCon().YmmFatura.Count());
