@@ -173,11 +173,18 @@ namespace YMMAsistan.Tests
                 Alan<DateEdit>(kart, "txtPlanBaslama").EditValue = new DateTime(2026, 2, 1);
                 Alan<DateEdit>(kart, "txtPlanBitis").EditValue = new DateTime(2026, 2, 20);
                 Alan<BindingList<OprGorevlendirmeDetay>>(kart, "detayList").AddNew().atanan_gorev = "Faturaları topla";
+                // The line's staff is picked in its cell, as a user picks it; saving posts the cell.
+                var satirlar = Alan<DataGridView>(Alan<GridControl>(kart, "grd"), "Grid");
+                satirlar.CurrentCell = satirlar[satirlar.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Personel").Index, 0];
+                satirlar.BeginEdit(true);
+                ((ComboBox)satirlar.EditingControl).SelectedIndex = 0;
                 Assert.Equal(new[] { "Kayıt Edildi!" }, Kaydet(kart));
                 gorevId = kart.kayitId;
                 Assert.Equal(1, Alan<GridView>(kart, "view").DataRowCount);
             }
-            Assert.Equal("Faturaları topla", new dbCon().IsGorevlendirmeDetay.Single(t => t.opr_gorevlendirme_id == gorevId).atanan_gorev);
+            var satir = new dbCon().IsGorevlendirmeDetay.Single(t => t.opr_gorevlendirme_id == gorevId);
+            Assert.Equal("Faturaları topla", satir.atanan_gorev);
+            Assert.Equal(1L, satir.tnm_kullanici_id);
 
             using (var liste = new frmIsGorevlendirmeList())
             {
