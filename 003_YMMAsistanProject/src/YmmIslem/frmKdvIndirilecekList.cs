@@ -109,6 +109,10 @@ namespace YMMAsistanProject.YmmIslem
         {
             lkUpMusteri.Properties.DataSource = YuklenecekKdvService.MusteriGetir(lkUpKullanici.EditValue.ToLong()); 
         }
+        private void lkUpKullanici_EditValueChanged(object sender, EventArgs e)
+        {
+            MusteriGetir();
+        }
         private void VeriDoldur()
         {
             splWait.ShowWaitForm();
