@@ -34,6 +34,10 @@ namespace ObdaTor.ModelYmmEntity
         public long? ilk_firma_ymm_musteri_id { get; set; }
         public long? ilk_karsit_inceleme_id { get; set; }
         public long? ust_karsit_inceleme_id { get; set; }
+        /// <summary>
+        /// The invoice the examination was made from; the loaded-VAT lists join on it.
+        /// </summary>
+        public long? ymm_fatura_id { get; set; }
    
     }
 }

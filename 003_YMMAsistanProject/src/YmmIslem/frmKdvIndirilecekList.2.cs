@@ -33,13 +33,14 @@ namespace YMMAsistanProject.YmmIslem
             if (faturaKarsitList.Count > 0)
             {
                 var karsiltIncelemedekiFaturalra = faturaKarsitList.Select(s => s.ymm_satici_musteri_id).ToList();
-                var ad = dataList.Where(w => w.inceleme_durum).Select(s => s.ymm_satici_musteri_id).ToList();
-                var kayitsizFaturalar = ad.Where(w => !karsiltIncelemedekiFaturalra.Contains(w)).ToList();
+                var kayitsizFaturalar = dataList.Where(w => w.inceleme_durum && !karsiltIncelemedekiFaturalra.Contains(w.ymm_satici_musteri_id)).Select(s => s.fatura_id).ToList();
 
                 List<YmmFatura> list = db.YmmFatura.Where(w => kayitsizFaturalar.Contains(w.id)).ToList();
                 List<YmmFaturaKarsitInceleme> eklenecekList = new List<YmmFaturaKarsitInceleme>();
                 foreach (var item in list)
                 {
+                    if (eklenecekList.Any(w => w.ymm_satici_musteri_id == item.ymm_satici_musteri_id))
+                        continue;
                     var entity = new YmmFaturaKarsitInceleme
                     {
                         tnm_ymm_id = item.tnm_ymm_id,
@@ -47,6 +48,7 @@ namespace YMMAsistanProject.YmmIslem
                         alt_inceleme = false,
                         aktif = true,
                         ymm_satici_musteri_id = item.ymm_satici_musteri_id,
+                        ymm_fatura_id = item.id,
                         durum = 0,
                         sira = item.sira,
                     };
@@ -111,6 +113,7 @@ namespace YMMAsistanProject.YmmIslem
                     alt_inceleme = false,
                     aktif = true,
                     ymm_satici_musteri_id = item.ymm_satici_musteri_id,
+                    ymm_fatura_id = item.id,
                     durum = 0,
                     sira = item.grup_sira.Split('/')[0]
                 };
