@@ -20,9 +20,8 @@ namespace YMMAsistanProject.YmmIslem
         /// </summary>
         private void btMaliyeListe_Click(object sender, EventArgs e)
         {
-            // A count of exactly one is treated as having no records; an empty list does not take
-            // this branch and goes on to export.
-            if (dataListYuklenen.Count == 1)
+            // With no loaded records no sheet is made.
+            if (dataListYuklenen.Count == 0)
             {
                 System.Windows.Forms.MessageBox.Show("Kayıt olmadığından işlemler yapılamadı...");
             }
