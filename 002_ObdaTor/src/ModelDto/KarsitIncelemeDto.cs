@@ -132,7 +132,7 @@ namespace ObdaTor.ModelDto
             get
             {
                 if (sorulma_tarihi.HasValue == true && gelme_tarihi.HasValue == false)
-                    return (int)(sorulma_tarihi.Value - DateTime.Today).TotalDays;
+                    return (int)(DateTime.Today - sorulma_tarihi.Value).TotalDays;
 
                 return 0;
             }
@@ -146,7 +146,7 @@ namespace ObdaTor.ModelDto
             get
             {
                 if (gelme_tarihi.HasValue == true && tamamlanma_tarihi.HasValue == false)
-                    return (int)(gelme_tarihi.Value - DateTime.Today).TotalDays;
+                    return (int)(DateTime.Today - gelme_tarihi.Value).TotalDays;
 
                 return 0;
             }
