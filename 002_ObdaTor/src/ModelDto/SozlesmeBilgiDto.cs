@@ -9,7 +9,7 @@ namespace ObdaTor.ModelDto
     {
         public long id { get; set; }
         public long ymm_musteri_id { get; set; }
-        public DateTime sozleme_tarih { get; set; }
+        public DateTime sozlesme_tarih { get; set; }
         public string sayi { get; set; }
         public string donem { get; set; }
         public string sozlesme_konusu { get; set; }
