@@ -214,6 +214,19 @@ namespace YMMAsistanProject.YmmIslem
                 frm.Show();
             }  
         }
+        private void btBilgiIsteme_Click(object sender, EventArgs e)
+        {
+            // The letters are the print templates seeded for them (UpdateService), filled by the
+            // template's own query for the selected check (kayitId) and shown in the preview.
+            if (ListId > 0)
+                YazdirService.YazdirBelge("belge_isteme_tutanagi", ListId, -1);
+        }
+
+        private void btKarsitIncelemeTutanagi_Click(object sender, EventArgs e)
+        {
+            if (ListId > 0)
+                YazdirService.YazdirBelge("karsit_inceleme_tutanagi", ListId, -1);
+        }
         private static YmmSozlesmeDonem GetDonemId(dbCon db, YmmFaturaKarsitInceleme karsitInceleme)
         {
             var id = karsitInceleme.ymm_sozlesme_donem_id;
