@@ -88,6 +88,14 @@ namespace YMMAsistan.Tests
                     Alan<LookUpEdit>(detay, "lkUpDurum").EditValue = 4;
                     Alan<DateEdit>(detay, "txtTamamlanmaTarihi").EditValue = DateTime.Today;
                     Alan<TextEdit>(detay, "txtEvrakNo").Text = "E-2024/77";
+                    // A dated note typed in the grid's new row.
+                    var dgv = Alan<GridControl>(detay, "grdDetay").Controls.OfType<DataGridView>().Single();
+                    dgv.Focus();
+                    dgv.CurrentCell = dgv[1, 0];
+                    dgv.BeginEdit(true);
+                    dgv.EditingControl.Text = "Firmaya telefonla soruldu";
+                    dgv.CurrentCell = dgv[0, 0];
+                    Application.DoEvents();
                     Assert.Equal(new[] { "Kayıt Edildi!" }, Tikla(detay, "btnKaydet"));
                 }
                 liste.Listele();
@@ -100,6 +108,7 @@ namespace YMMAsistan.Tests
                 Assert.Equal(DateTime.Today, satir.tamamlanma_tarihi);
             }
             Assert.Equal("E-2024/77", new dbCon().YmmFaturaKarsitInceleme.Find(ki.id).evrak_no);
+            Assert.Equal("Firmaya telefonla soruldu", new dbCon().YmmFaturaKarsitIncelemeDetay.Single(d => d.ymm_fatura_karsit_inceleme_id == ki.id).aciklama);
         }
 
         [Fact]

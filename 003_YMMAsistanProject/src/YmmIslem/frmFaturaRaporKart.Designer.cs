@@ -172,21 +172,21 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl1.Location = new System.Drawing.Point(4, 4);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(116, 25);
+            this.labelControl1.Size = new System.Drawing.Size(150, 25);
             this.labelControl1.StyleController = this.styleLabel;
             this.labelControl1.TabIndex = 100;
             this.labelControl1.Text = "Müşteri";
             // 
             // txtMusteri
             // 
-            this.txtMusteri.Location = new System.Drawing.Point(150, 4);
+            this.txtMusteri.Location = new System.Drawing.Point(154, 4);
             this.txtMusteri.Name = "txtMusteri";
             this.txtMusteri.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtMusteri.Properties.Appearance.Options.UseFont = true;
             this.txtMusteri.Properties.AutoHeight = false;
             this.txtMusteri.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
             this.txtMusteri.Enabled = false;
-            this.txtMusteri.Size = new System.Drawing.Size(312, 25);
+            this.txtMusteri.Size = new System.Drawing.Size(308, 25);
             this.txtMusteri.StyleController = this.styleText;
             this.txtMusteri.TabIndex = 1;
             // 
@@ -200,21 +200,21 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl2.Location = new System.Drawing.Point(4, 30);
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(116, 25);
+            this.labelControl2.Size = new System.Drawing.Size(150, 25);
             this.labelControl2.StyleController = this.styleLabel;
             this.labelControl2.TabIndex = 101;
             this.labelControl2.Text = "Dönem";
             // 
             // txtDonem
             // 
-            this.txtDonem.Location = new System.Drawing.Point(150, 30);
+            this.txtDonem.Location = new System.Drawing.Point(154, 30);
             this.txtDonem.Name = "txtDonem";
             this.txtDonem.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtDonem.Properties.Appearance.Options.UseFont = true;
             this.txtDonem.Properties.AutoHeight = false;
             this.txtDonem.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
             this.txtDonem.Enabled = false;
-            this.txtDonem.Size = new System.Drawing.Size(312, 25);
+            this.txtDonem.Size = new System.Drawing.Size(308, 25);
             this.txtDonem.StyleController = this.styleText;
             this.txtDonem.TabIndex = 2;
             // 
@@ -228,14 +228,14 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl3.Location = new System.Drawing.Point(4, 56);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(116, 25);
+            this.labelControl3.Size = new System.Drawing.Size(150, 25);
             this.labelControl3.StyleController = this.styleLabel;
             this.labelControl3.TabIndex = 102;
             this.labelControl3.Text = "Yeminli Mali Müşavir";
             // 
             // lkUpYmm
             // 
-            this.lkUpYmm.Location = new System.Drawing.Point(150, 56);
+            this.lkUpYmm.Location = new System.Drawing.Point(154, 56);
             this.lkUpYmm.Name = "lkUpYmm";
             this.lkUpYmm.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.lkUpYmm.Properties.Appearance.Options.UseFont = true;
@@ -248,7 +248,7 @@ namespace YMMAsistanProject.YmmIslem
             this.lkUpYmm.Properties.DisplayMember = "ad";
             this.lkUpYmm.Properties.NullText = "";
             this.lkUpYmm.Properties.ValueMember = "id";
-            this.lkUpYmm.Size = new System.Drawing.Size(312, 25);
+            this.lkUpYmm.Size = new System.Drawing.Size(308, 25);
             this.lkUpYmm.StyleController = this.styleText;
             this.lkUpYmm.TabIndex = 3;
             // 
@@ -262,20 +262,20 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl4.Location = new System.Drawing.Point(4, 82);
             this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Size = new System.Drawing.Size(116, 25);
+            this.labelControl4.Size = new System.Drawing.Size(150, 25);
             this.labelControl4.StyleController = this.styleLabel;
             this.labelControl4.TabIndex = 103;
             this.labelControl4.Text = "Rapor Sayı";
             // 
             // txtSayi
             // 
-            this.txtSayi.Location = new System.Drawing.Point(150, 82);
+            this.txtSayi.Location = new System.Drawing.Point(154, 82);
             this.txtSayi.Name = "txtSayi";
             this.txtSayi.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtSayi.Properties.Appearance.Options.UseFont = true;
             this.txtSayi.Properties.AutoHeight = false;
             this.txtSayi.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
-            this.txtSayi.Size = new System.Drawing.Size(312, 25);
+            this.txtSayi.Size = new System.Drawing.Size(308, 25);
             this.txtSayi.StyleController = this.styleText;
             this.txtSayi.TabIndex = 4;
             // 
@@ -289,20 +289,20 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl5.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl5.Location = new System.Drawing.Point(4, 108);
             this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Size = new System.Drawing.Size(116, 25);
+            this.labelControl5.Size = new System.Drawing.Size(150, 25);
             this.labelControl5.StyleController = this.styleLabel;
             this.labelControl5.TabIndex = 104;
             this.labelControl5.Text = "Evrak No";
             // 
             // txtEvrakNo
             // 
-            this.txtEvrakNo.Location = new System.Drawing.Point(150, 108);
+            this.txtEvrakNo.Location = new System.Drawing.Point(154, 108);
             this.txtEvrakNo.Name = "txtEvrakNo";
             this.txtEvrakNo.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtEvrakNo.Properties.Appearance.Options.UseFont = true;
             this.txtEvrakNo.Properties.AutoHeight = false;
             this.txtEvrakNo.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
-            this.txtEvrakNo.Size = new System.Drawing.Size(312, 25);
+            this.txtEvrakNo.Size = new System.Drawing.Size(308, 25);
             this.txtEvrakNo.StyleController = this.styleText;
             this.txtEvrakNo.TabIndex = 5;
             // 
@@ -316,14 +316,14 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl6.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl6.Location = new System.Drawing.Point(4, 134);
             this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Size = new System.Drawing.Size(116, 25);
+            this.labelControl6.Size = new System.Drawing.Size(150, 25);
             this.labelControl6.StyleController = this.styleLabel;
             this.labelControl6.TabIndex = 105;
             this.labelControl6.Text = "Rapor Durum";
             // 
             // lkUpDurum
             // 
-            this.lkUpDurum.Location = new System.Drawing.Point(150, 134);
+            this.lkUpDurum.Location = new System.Drawing.Point(154, 134);
             this.lkUpDurum.Name = "lkUpDurum";
             this.lkUpDurum.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.lkUpDurum.Properties.Appearance.Options.UseFont = true;
@@ -336,7 +336,7 @@ namespace YMMAsistanProject.YmmIslem
             this.lkUpDurum.Properties.DisplayMember = "Key";
             this.lkUpDurum.Properties.NullText = "";
             this.lkUpDurum.Properties.ValueMember = "Value";
-            this.lkUpDurum.Size = new System.Drawing.Size(312, 25);
+            this.lkUpDurum.Size = new System.Drawing.Size(308, 25);
             this.lkUpDurum.StyleController = this.styleText;
             this.lkUpDurum.TabIndex = 6;
             // 
@@ -350,7 +350,7 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl7.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl7.Location = new System.Drawing.Point(4, 160);
             this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Size = new System.Drawing.Size(116, 25);
+            this.labelControl7.Size = new System.Drawing.Size(150, 25);
             this.labelControl7.StyleController = this.styleLabel;
             this.labelControl7.TabIndex = 106;
             this.labelControl7.Text = "Rapor Tarih";
@@ -358,7 +358,7 @@ namespace YMMAsistanProject.YmmIslem
             // txtTarih
             // 
             this.txtTarih.EditValue = null;
-            this.txtTarih.Location = new System.Drawing.Point(150, 160);
+            this.txtTarih.Location = new System.Drawing.Point(154, 160);
             this.txtTarih.Name = "txtTarih";
             this.txtTarih.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtTarih.Properties.Appearance.Options.UseFont = true;
@@ -368,7 +368,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtTarih.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtTarih.Size = new System.Drawing.Size(312, 25);
+            this.txtTarih.Size = new System.Drawing.Size(308, 25);
             this.txtTarih.StyleController = this.styleText;
             this.txtTarih.TabIndex = 7;
             // 
@@ -382,14 +382,14 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl8.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl8.Location = new System.Drawing.Point(4, 186);
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Size = new System.Drawing.Size(116, 25);
+            this.labelControl8.Size = new System.Drawing.Size(150, 25);
             this.labelControl8.StyleController = this.styleLabel;
             this.labelControl8.TabIndex = 107;
             this.labelControl8.Text = "Hazırlayan";
             // 
             // lkUpHazirlayan
             // 
-            this.lkUpHazirlayan.Location = new System.Drawing.Point(150, 186);
+            this.lkUpHazirlayan.Location = new System.Drawing.Point(154, 186);
             this.lkUpHazirlayan.Name = "lkUpHazirlayan";
             this.lkUpHazirlayan.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.lkUpHazirlayan.Properties.Appearance.Options.UseFont = true;
@@ -402,7 +402,7 @@ namespace YMMAsistanProject.YmmIslem
             this.lkUpHazirlayan.Properties.DisplayMember = "ad";
             this.lkUpHazirlayan.Properties.NullText = "";
             this.lkUpHazirlayan.Properties.ValueMember = "id";
-            this.lkUpHazirlayan.Size = new System.Drawing.Size(312, 25);
+            this.lkUpHazirlayan.Size = new System.Drawing.Size(308, 25);
             this.lkUpHazirlayan.StyleController = this.styleText;
             this.lkUpHazirlayan.TabIndex = 8;
             // 
@@ -416,14 +416,14 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl9.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl9.Location = new System.Drawing.Point(4, 212);
             this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Size = new System.Drawing.Size(116, 25);
+            this.labelControl9.Size = new System.Drawing.Size(150, 25);
             this.labelControl9.StyleController = this.styleLabel;
             this.labelControl9.TabIndex = 108;
             this.labelControl9.Text = "Kontrol Eden";
             // 
             // lkUpKontrol
             // 
-            this.lkUpKontrol.Location = new System.Drawing.Point(150, 212);
+            this.lkUpKontrol.Location = new System.Drawing.Point(154, 212);
             this.lkUpKontrol.Name = "lkUpKontrol";
             this.lkUpKontrol.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.lkUpKontrol.Properties.Appearance.Options.UseFont = true;
@@ -436,7 +436,7 @@ namespace YMMAsistanProject.YmmIslem
             this.lkUpKontrol.Properties.DisplayMember = "ad";
             this.lkUpKontrol.Properties.NullText = "";
             this.lkUpKontrol.Properties.ValueMember = "id";
-            this.lkUpKontrol.Size = new System.Drawing.Size(312, 25);
+            this.lkUpKontrol.Size = new System.Drawing.Size(308, 25);
             this.lkUpKontrol.StyleController = this.styleText;
             this.lkUpKontrol.TabIndex = 9;
             // 
@@ -450,7 +450,7 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl10.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl10.Location = new System.Drawing.Point(4, 238);
             this.labelControl10.Name = "labelControl10";
-            this.labelControl10.Size = new System.Drawing.Size(116, 25);
+            this.labelControl10.Size = new System.Drawing.Size(150, 25);
             this.labelControl10.StyleController = this.styleLabel;
             this.labelControl10.TabIndex = 109;
             this.labelControl10.Text = "Kontrol Tarihi";
@@ -458,7 +458,7 @@ namespace YMMAsistanProject.YmmIslem
             // txtKontrolTarihi
             // 
             this.txtKontrolTarihi.EditValue = null;
-            this.txtKontrolTarihi.Location = new System.Drawing.Point(150, 238);
+            this.txtKontrolTarihi.Location = new System.Drawing.Point(154, 238);
             this.txtKontrolTarihi.Name = "txtKontrolTarihi";
             this.txtKontrolTarihi.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtKontrolTarihi.Properties.Appearance.Options.UseFont = true;
@@ -468,7 +468,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtKontrolTarihi.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtKontrolTarihi.Size = new System.Drawing.Size(312, 25);
+            this.txtKontrolTarihi.Size = new System.Drawing.Size(308, 25);
             this.txtKontrolTarihi.StyleController = this.styleText;
             this.txtKontrolTarihi.TabIndex = 10;
             // 
@@ -482,7 +482,7 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl11.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl11.Location = new System.Drawing.Point(4, 264);
             this.labelControl11.Name = "labelControl11";
-            this.labelControl11.Size = new System.Drawing.Size(116, 25);
+            this.labelControl11.Size = new System.Drawing.Size(150, 25);
             this.labelControl11.StyleController = this.styleLabel;
             this.labelControl11.TabIndex = 110;
             this.labelControl11.Text = "Teslim Tarihi";
@@ -490,7 +490,7 @@ namespace YMMAsistanProject.YmmIslem
             // txtTeslimTarihi
             // 
             this.txtTeslimTarihi.EditValue = null;
-            this.txtTeslimTarihi.Location = new System.Drawing.Point(150, 264);
+            this.txtTeslimTarihi.Location = new System.Drawing.Point(154, 264);
             this.txtTeslimTarihi.Name = "txtTeslimTarihi";
             this.txtTeslimTarihi.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtTeslimTarihi.Properties.Appearance.Options.UseFont = true;
@@ -500,7 +500,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtTeslimTarihi.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtTeslimTarihi.Size = new System.Drawing.Size(312, 25);
+            this.txtTeslimTarihi.Size = new System.Drawing.Size(308, 25);
             this.txtTeslimTarihi.StyleController = this.styleText;
             this.txtTeslimTarihi.TabIndex = 11;
             // 
@@ -514,7 +514,7 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl12.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl12.Location = new System.Drawing.Point(4, 290);
             this.labelControl12.Name = "labelControl12";
-            this.labelControl12.Size = new System.Drawing.Size(116, 25);
+            this.labelControl12.Size = new System.Drawing.Size(150, 25);
             this.labelControl12.StyleController = this.styleLabel;
             this.labelControl12.TabIndex = 111;
             this.labelControl12.Text = "Tahmini Dönüş Tarihi";
@@ -522,7 +522,7 @@ namespace YMMAsistanProject.YmmIslem
             // txtTahminiDonusTarihi
             // 
             this.txtTahminiDonusTarihi.EditValue = null;
-            this.txtTahminiDonusTarihi.Location = new System.Drawing.Point(150, 290);
+            this.txtTahminiDonusTarihi.Location = new System.Drawing.Point(154, 290);
             this.txtTahminiDonusTarihi.Name = "txtTahminiDonusTarihi";
             this.txtTahminiDonusTarihi.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtTahminiDonusTarihi.Properties.Appearance.Options.UseFont = true;
@@ -532,7 +532,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtTahminiDonusTarihi.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtTahminiDonusTarihi.Size = new System.Drawing.Size(312, 25);
+            this.txtTahminiDonusTarihi.Size = new System.Drawing.Size(308, 25);
             this.txtTahminiDonusTarihi.StyleController = this.styleText;
             this.txtTahminiDonusTarihi.TabIndex = 12;
             // 
@@ -546,7 +546,7 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl13.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl13.Location = new System.Drawing.Point(4, 316);
             this.labelControl13.Name = "labelControl13";
-            this.labelControl13.Size = new System.Drawing.Size(116, 25);
+            this.labelControl13.Size = new System.Drawing.Size(150, 25);
             this.labelControl13.StyleController = this.styleLabel;
             this.labelControl13.TabIndex = 112;
             this.labelControl13.Text = "Gerçekleşen Dönüş Tarihi";
@@ -554,7 +554,7 @@ namespace YMMAsistanProject.YmmIslem
             // txtGerceklesenDonusTarihi
             // 
             this.txtGerceklesenDonusTarihi.EditValue = null;
-            this.txtGerceklesenDonusTarihi.Location = new System.Drawing.Point(150, 316);
+            this.txtGerceklesenDonusTarihi.Location = new System.Drawing.Point(154, 316);
             this.txtGerceklesenDonusTarihi.Name = "txtGerceklesenDonusTarihi";
             this.txtGerceklesenDonusTarihi.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtGerceklesenDonusTarihi.Properties.Appearance.Options.UseFont = true;
@@ -564,7 +564,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtGerceklesenDonusTarihi.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtGerceklesenDonusTarihi.Size = new System.Drawing.Size(312, 25);
+            this.txtGerceklesenDonusTarihi.Size = new System.Drawing.Size(308, 25);
             this.txtGerceklesenDonusTarihi.StyleController = this.styleText;
             this.txtGerceklesenDonusTarihi.TabIndex = 13;
             // 
@@ -578,14 +578,14 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl14.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl14.Location = new System.Drawing.Point(4, 342);
             this.labelControl14.Name = "labelControl14";
-            this.labelControl14.Size = new System.Drawing.Size(116, 25);
+            this.labelControl14.Size = new System.Drawing.Size(150, 25);
             this.labelControl14.StyleController = this.styleLabel;
             this.labelControl14.TabIndex = 113;
             this.labelControl14.Text = "İade Tutar";
             // 
             // txtIadeTutar
             // 
-            this.txtIadeTutar.Location = new System.Drawing.Point(150, 342);
+            this.txtIadeTutar.Location = new System.Drawing.Point(154, 342);
             this.txtIadeTutar.Name = "txtIadeTutar";
             this.txtIadeTutar.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtIadeTutar.Properties.Appearance.Options.UseFont = true;
@@ -601,7 +601,7 @@ namespace YMMAsistanProject.YmmIslem
             this.txtIadeTutar.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtIadeTutar.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txtIadeTutar.Properties.MaxLength = 15;
-            this.txtIadeTutar.Size = new System.Drawing.Size(312, 25);
+            this.txtIadeTutar.Size = new System.Drawing.Size(308, 25);
             this.txtIadeTutar.StyleController = this.styleText;
             this.txtIadeTutar.TabIndex = 14;
             // 
@@ -615,14 +615,14 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl15.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl15.Location = new System.Drawing.Point(4, 25);
             this.labelControl15.Name = "labelControl15";
-            this.labelControl15.Size = new System.Drawing.Size(146, 25);
+            this.labelControl15.Size = new System.Drawing.Size(150, 25);
             this.labelControl15.StyleController = this.styleLabel;
             this.labelControl15.TabIndex = 114;
             this.labelControl15.Text = "Ücret Oran";
             // 
             // txtOranTutar
             // 
-            this.txtOranTutar.Location = new System.Drawing.Point(150, 25);
+            this.txtOranTutar.Location = new System.Drawing.Point(154, 25);
             this.txtOranTutar.Name = "txtOranTutar";
             this.txtOranTutar.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtOranTutar.Properties.Appearance.Options.UseFont = true;
@@ -652,14 +652,14 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl16.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl16.Location = new System.Drawing.Point(4, 51);
             this.labelControl16.Name = "labelControl16";
-            this.labelControl16.Size = new System.Drawing.Size(146, 25);
+            this.labelControl16.Size = new System.Drawing.Size(150, 25);
             this.labelControl16.StyleController = this.styleLabel;
             this.labelControl16.TabIndex = 115;
             this.labelControl16.Text = "Ücret Tutar";
             // 
             // txtOnaylananTutar
             // 
-            this.txtOnaylananTutar.Location = new System.Drawing.Point(150, 51);
+            this.txtOnaylananTutar.Location = new System.Drawing.Point(154, 51);
             this.txtOnaylananTutar.Name = "txtOnaylananTutar";
             this.txtOnaylananTutar.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F);
             this.txtOnaylananTutar.Properties.Appearance.Options.UseFont = true;

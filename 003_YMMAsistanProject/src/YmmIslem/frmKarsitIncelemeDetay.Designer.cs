@@ -119,7 +119,7 @@ namespace YMMAsistanProject.YmmIslem
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelControl1.Location = new System.Drawing.Point(0, 0);
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(474, 601);
+            this.panelControl1.Size = new System.Drawing.Size(560, 601);
             this.panelControl1.TabIndex = 0;
             // 
             // panelControl3
@@ -150,7 +150,7 @@ namespace YMMAsistanProject.YmmIslem
             this.panelControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelControl3.Location = new System.Drawing.Point(2, 73);
             this.panelControl3.Name = "panelControl3";
-            this.panelControl3.Size = new System.Drawing.Size(470, 484);
+            this.panelControl3.Size = new System.Drawing.Size(556, 484);
             this.panelControl3.TabIndex = 0;
             // 
             // labelControl1
@@ -182,7 +182,7 @@ namespace YMMAsistanProject.YmmIslem
             this.lkUpFirma.Properties.NullText = "";
             this.lkUpFirma.Properties.PopupView = this.viewFirma;
             this.lkUpFirma.Properties.ValueMember = "id";
-            this.lkUpFirma.Size = new System.Drawing.Size(342, 25);
+            this.lkUpFirma.Size = new System.Drawing.Size(428, 25);
             this.lkUpFirma.StyleController = this.styleText;
             this.lkUpFirma.TabIndex = 1;
             // 
@@ -234,7 +234,7 @@ namespace YMMAsistanProject.YmmIslem
             this.txtUstFirma.Properties.AutoHeight = false;
             this.txtUstFirma.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
             this.txtUstFirma.Enabled = false;
-            this.txtUstFirma.Size = new System.Drawing.Size(342, 25);
+            this.txtUstFirma.Size = new System.Drawing.Size(428, 25);
             this.txtUstFirma.StyleController = this.styleText;
             this.txtUstFirma.TabIndex = 2;
             // 
@@ -262,7 +262,7 @@ namespace YMMAsistanProject.YmmIslem
             this.txtIlkFirma.Properties.AutoHeight = false;
             this.txtIlkFirma.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
             this.txtIlkFirma.Enabled = false;
-            this.txtIlkFirma.Size = new System.Drawing.Size(342, 25);
+            this.txtIlkFirma.Size = new System.Drawing.Size(428, 25);
             this.txtIlkFirma.StyleController = this.styleText;
             this.txtIlkFirma.TabIndex = 3;
             // 
@@ -289,7 +289,7 @@ namespace YMMAsistanProject.YmmIslem
             this.txtSira.Properties.Appearance.Options.UseFont = true;
             this.txtSira.Properties.AutoHeight = false;
             this.txtSira.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
-            this.txtSira.Size = new System.Drawing.Size(342, 25);
+            this.txtSira.Size = new System.Drawing.Size(428, 25);
             this.txtSira.StyleController = this.styleText;
             this.txtSira.TabIndex = 4;
             // 
@@ -323,7 +323,7 @@ namespace YMMAsistanProject.YmmIslem
             this.lkUpDurum.Properties.DisplayMember = "Key";
             this.lkUpDurum.Properties.NullText = "";
             this.lkUpDurum.Properties.ValueMember = "Value";
-            this.lkUpDurum.Size = new System.Drawing.Size(342, 25);
+            this.lkUpDurum.Size = new System.Drawing.Size(428, 25);
             this.lkUpDurum.StyleController = this.styleText;
             this.lkUpDurum.TabIndex = 5;
             // 
@@ -355,7 +355,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtGonderilmeTarihi.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtGonderilmeTarihi.Size = new System.Drawing.Size(342, 25);
+            this.txtGonderilmeTarihi.Size = new System.Drawing.Size(428, 25);
             this.txtGonderilmeTarihi.StyleController = this.styleText;
             this.txtGonderilmeTarihi.TabIndex = 6;
             // 
@@ -387,7 +387,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtSorulmaTarihi.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtSorulmaTarihi.Size = new System.Drawing.Size(342, 25);
+            this.txtSorulmaTarihi.Size = new System.Drawing.Size(428, 25);
             this.txtSorulmaTarihi.StyleController = this.styleText;
             this.txtSorulmaTarihi.TabIndex = 7;
             // 
@@ -419,7 +419,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtGelmeTarihi.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtGelmeTarihi.Size = new System.Drawing.Size(342, 25);
+            this.txtGelmeTarihi.Size = new System.Drawing.Size(428, 25);
             this.txtGelmeTarihi.StyleController = this.styleText;
             this.txtGelmeTarihi.TabIndex = 8;
             // 
@@ -451,7 +451,7 @@ namespace YMMAsistanProject.YmmIslem
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtTamamlanmaTarihi.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtTamamlanmaTarihi.Size = new System.Drawing.Size(342, 25);
+            this.txtTamamlanmaTarihi.Size = new System.Drawing.Size(428, 25);
             this.txtTamamlanmaTarihi.StyleController = this.styleText;
             this.txtTamamlanmaTarihi.TabIndex = 9;
             // 
@@ -478,7 +478,7 @@ namespace YMMAsistanProject.YmmIslem
             this.txtEvrakNo.Properties.Appearance.Options.UseFont = true;
             this.txtEvrakNo.Properties.AutoHeight = false;
             this.txtEvrakNo.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
-            this.txtEvrakNo.Size = new System.Drawing.Size(342, 25);
+            this.txtEvrakNo.Size = new System.Drawing.Size(428, 25);
             this.txtEvrakNo.StyleController = this.styleText;
             this.txtEvrakNo.TabIndex = 10;
             // 
@@ -505,7 +505,7 @@ namespace YMMAsistanProject.YmmIslem
             this.txtAciklama.Properties.Appearance.Options.UseFont = true;
             this.txtAciklama.Properties.AutoHeight = false;
             this.txtAciklama.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
-            this.txtAciklama.Size = new System.Drawing.Size(342, 25);
+            this.txtAciklama.Size = new System.Drawing.Size(428, 25);
             this.txtAciklama.StyleController = this.styleText;
             this.txtAciklama.TabIndex = 11;
             // 
@@ -515,7 +515,7 @@ namespace YMMAsistanProject.YmmIslem
             this.grpDetay.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.grpDetay.Location = new System.Drawing.Point(2, 294);
             this.grpDetay.Name = "grpDetay";
-            this.grpDetay.Size = new System.Drawing.Size(466, 190);
+            this.grpDetay.Size = new System.Drawing.Size(552, 190);
             this.grpDetay.TabIndex = 20;
             this.grpDetay.Text = "Notlar";
             // 
@@ -528,7 +528,7 @@ namespace YMMAsistanProject.YmmIslem
             this.grdDetay.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repTarih,
             this.repDetaySil});
-            this.grdDetay.Size = new System.Drawing.Size(462, 165);
+            this.grdDetay.Size = new System.Drawing.Size(548, 165);
             this.grdDetay.TabIndex = 21;
             this.grdDetay.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.viewDetay});
@@ -565,7 +565,7 @@ namespace YMMAsistanProject.YmmIslem
             this.colDetayAciklama.Name = "colDetayAciklama";
             this.colDetayAciklama.Visible = true;
             this.colDetayAciklama.VisibleIndex = 1;
-            this.colDetayAciklama.Width = 300;
+            this.colDetayAciklama.Width = 390;
             // 
             // colDetaySil
             // 
@@ -609,7 +609,7 @@ namespace YMMAsistanProject.YmmIslem
             this.controlTop1.Dock = System.Windows.Forms.DockStyle.Top;
             this.controlTop1.Location = new System.Drawing.Point(2, 2);
             this.controlTop1.Name = "controlTop1";
-            this.controlTop1.Size = new System.Drawing.Size(470, 71);
+            this.controlTop1.Size = new System.Drawing.Size(556, 71);
             this.controlTop1.TabIndex = 40;
             // 
             // panelControl2
@@ -619,7 +619,7 @@ namespace YMMAsistanProject.YmmIslem
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelControl2.Location = new System.Drawing.Point(2, 557);
             this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new System.Drawing.Size(470, 42);
+            this.panelControl2.Size = new System.Drawing.Size(556, 42);
             this.panelControl2.TabIndex = 41;
             // 
             // btnKaydet
@@ -661,7 +661,7 @@ namespace YMMAsistanProject.YmmIslem
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(474, 601);
+            this.ClientSize = new System.Drawing.Size(560, 601);
             this.Controls.Add(this.panelControl1);
             this.KeyPreview = true;
             this.MaximizeBox = false;

@@ -56,7 +56,7 @@ namespace YMMAsistanProject.YmmIslem
             if (kayit == null || bilgi == null) return;
             var sozlesme = KarsitIncelemeService.GetSozlesmeBilgi(bilgi.tnm_sozlesme_id.ToLong());
             if (sozlesme != null)
-                controlTop1.BaseModulName = BusData.YmmMusteriList.FirstOrDefault(w => w.id == sozlesme.ymm_musteri_id)?.ad + " / Sz.Tr: " + sozlesme.sozlesme_tarih.ToString("dd.MM.yyyy") + " / Konu: " + sozlesme.sozlesme_konusu + " / Dönem: " + bilgi.kdv_donemi;
+                controlTop1.BaseModulName = BusData.YmmMusteriList.FirstOrDefault(w => w.id == sozlesme.ymm_musteri_id)?.ad + " / Dönem: " + bilgi.kdv_donemi + " / Sz.Tr: " + sozlesme.sozlesme_tarih.ToString("dd.MM.yyyy") + " / Konu: " + sozlesme.sozlesme_konusu;
             if (altKarsit)
             {
                 // The sub-check is numbered under its parent (3 gives 3.1, 3.2, ...), so the
