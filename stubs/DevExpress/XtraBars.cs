@@ -350,7 +350,12 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var p in Pages)
                 foreach (var g in p.Groups)
                     if (g.Box != null)
+                    {
                         g.Box.Visible = g.ItemLinks.Any(l => l.Item.Visibility != BarItemVisibility.Never);
+                        // The strip does not grow by itself when an item becomes visible.
+                        foreach (var strip in g.Box.Controls.OfType<ToolStrip>())
+                            strip.Size = strip.GetPreferredSize(Size.Empty);
+                    }
         }
 
         void Rebuild()

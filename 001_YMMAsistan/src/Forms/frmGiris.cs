@@ -22,11 +22,11 @@ namespace YMMAsistan.Forms
         public frmGiris()
         {
             InitializeComponent();
-            // Only the databases of this program's own configuration file are offered.
-            string ayarDosyasi = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            // Only the databases written in this program's own configuration file are offered,
+            // not the machine-wide ones.
             foreach (ConnectionStringSettings baglanti in ConfigurationManager.ConnectionStrings)
             {
-                if (baglanti.ElementInformation.Source == ayarDosyasi)
+                if (baglanti.ElementInformation.IsPresent)
                     cmbBaglanti.Properties.Items.Add(baglanti.Name);
             }
             if (cmbBaglanti.Properties.Items.Count > 0)
