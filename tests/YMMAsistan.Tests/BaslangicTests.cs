@@ -75,7 +75,8 @@ namespace YMMAsistan.Tests
                     // The first start made the views, the version row and the print templates.
                     var db = new dbCon();
                     Assert.Equal(74, db.TnmSozlesmeKonuView.Count());
-                    Assert.Equal(dbUtils.Versiyon, string.Join(".", db.Versiyon.Select(v => new { v.major, v.minor, v.build, v.revision }).AsEnumerable().Select(v => v.major + "." + v.minor + "." + v.build + "." + v.revision)));
+                    var v = db.Versiyon.Single();
+                    Assert.Equal(dbUtils.Versiyon, string.Join(".", v.major, v.minor, v.build, v.revision));
                     Assert.Equal(10, db.Rapor.Count());
                 }
                 finally
