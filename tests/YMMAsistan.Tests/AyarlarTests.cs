@@ -26,11 +26,6 @@ namespace YMMAsistan.Tests
     /// <summary>The settings forms (jobs J32-J39): users, passwords, templates, definitions, rates, print templates.</summary>
     public class AyarlarTests
     {
-        static List<string> Tikla(Form form, string buton)
-        {
-            return TestDb.Mesajlar(() => Alan<SimpleButton>(form, buton).PerformClick());
-        }
-
         static List<string> KullaniciKaydet(string ad, string girisAd, string sifre, object sablonId = null)
         {
             BusData.tnmLokasyon = new dbCon().TnmLokasyon.ToList();
@@ -159,9 +154,8 @@ namespace YMMAsistan.Tests
             });
             Assert.Equal(10, adlar.Count);
 
-            dbUtils.aktifKullanici = new dbCon().TnmKullanici.Find(1L);
-            dbUtils.Versiyon = "1.0.0.0";
-            Guncelleme.GuncelleVersiyon("YMMAsistan");
+            // The session as the login sets it.
+            YMMAsistan.Forms.frmGiris.OturumAc(new dbCon().TnmKullanici.Find(1L));
             ListeDoldur.LkUpListe();
             var listeler = new Dictionary<string, IEnumerable<string>>
             {

@@ -28,7 +28,6 @@ namespace YMMAsistan.Tests
         {
             TestDb.Yeni();
             var db = new dbCon();
-            dbUtils.aktifKullanici = db.TnmKullanici.Find(1L);
             var musteri = new YmmMusteri { ad = "Alıcı A.Ş.", tip = 0, aktif = true };
             var kurum = new TnmKurum { ad = "Ankara VD", aktif = true };
             var tur = new TnmEvrakTur { ad = "Resmi Yazı", aktif = true };
@@ -42,10 +41,8 @@ namespace YMMAsistan.Tests
             var donem = new YmmSozlesmeDonem { ymm_sozlesme_id = sozlesme.id, ay = 1, ad = "2026/01", aktif = true };
             db.YmmSozlesmeDonem.Add(donem);
             db.SaveChanges();
-            dbUtils.Versiyon = "1.0.0.0";
-            Guncelleme.GuncelleVersiyon("YMMAsistan");
-            ListeDoldur.LkUpListe();
-            ListeDoldur.LkUpEnums();
+            // The session and the lookups as the login sets them.
+            YMMAsistan.Forms.frmGiris.OturumAc(db.TnmKullanici.Find(1L));
             return (musteri.id, sozlesme.id, donem.id, kurum.id, tur.id);
         }
 

@@ -29,9 +29,8 @@ namespace YMMAsistan.Tests
         {
             TestDb.Yeni();
             var db = new dbCon();
-            dbUtils.aktifKullanici = db.TnmKullanici.Find(1L);
-            dbUtils.Versiyon = "1.0.0.0";
-            YMMAsistan.LoginIslem.Guncelleme.GuncelleVersiyon("YMMAsistan");
+            // The session as the login sets it.
+            YMMAsistan.Forms.frmGiris.OturumAc(db.TnmKullanici.Find(1L));
             var musteri = new YmmMusteri { ad = "Anadolu Tekstil A.Ş.", vergi_numara = "1111111111", aktif = true };
             var satici = new YmmMusteri { ad = "Ege İplik Ltd.", vergi_numara = "2222222222", aktif = true };
             db.YmmMusteri.AddRange(new[] { musteri, satici });

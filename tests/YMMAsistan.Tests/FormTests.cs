@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -21,6 +22,12 @@ namespace YMMAsistan.Tests
         internal static T Alan<T>(object nesne, string ad)
         {
             return (T)nesne.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(nesne);
+        }
+
+        /// <summary>Clicks a button of the form; returns the messages it showed.</summary>
+        internal static List<string> Tikla(Form form, string buton)
+        {
+            return TestDb.Mesajlar(() => Alan<DevExpress.XtraEditors.SimpleButton>(form, buton).PerformClick());
         }
 
         internal static void Goster(Form form)

@@ -31,9 +31,8 @@ namespace YMMAsistan.Tests
         {
             TestDb.Yeni();
             var db = new dbCon();
-            dbUtils.aktifKullanici = db.TnmKullanici.Find(1L);
-            dbUtils.Versiyon = "1.0.0.0";
-            YMMAsistan.LoginIslem.Guncelleme.GuncelleVersiyon("YMMAsistan");
+            // The session as the login sets it.
+            YMMAsistan.Forms.frmGiris.OturumAc(db.TnmKullanici.Find(1L));
             var ymm = new TnmYmm { ad = "Ahmet Demir", aktif = true };
             var musteri = new YmmMusteri { ad = "Anadolu Tekstil A.Ş.", aktif = true };
             var satici = new YmmMusteri { ad = "Ege İplik Ltd.", tip = 1, aktif = true };
@@ -65,9 +64,6 @@ namespace YMMAsistan.Tests
 
         static List<KarsitIncelemeDto> Satirlar(frmKarsitIncelemeList liste) =>
             (List<KarsitIncelemeDto>)Alan<GridControl>(liste, "grdList").DataSource;
-
-        static List<string> Tikla(Form form, string buton) =>
-            TestDb.Mesajlar(() => Alan<SimpleButton>(form, buton).PerformClick());
 
         [Fact]
         public void A_status_changed_in_the_detail_form_moves_the_check_between_the_Durum_filters()

@@ -24,10 +24,9 @@ namespace YMMAsistan.Tests
         static void Hazirla(Action<dbCon> veri = null)
         {
             TestDb.Yeni();
-            dbUtils.Versiyon = "1.0.0.0";
-            Guncelleme.GuncelleVersiyon("YMMAsistan");
             var db = new dbCon();
-            dbUtils.aktifKullanici = db.TnmKullanici.Find(1L);
+            // The session as the login sets it.
+            YMMAsistan.Forms.frmGiris.OturumAc(db.TnmKullanici.Find(1L));
             if (veri != null) { veri(db); db.SaveChanges(); }
             ListeDoldur.LkUpListe();
         }

@@ -36,9 +36,8 @@ namespace YMMAsistan.Tests
         {
             TestDb.Yeni();
             var db = new dbCon();
-            dbUtils.aktifKullanici = db.TnmKullanici.Find(1L);
-            dbUtils.Versiyon = "1.0.0.0";
-            YMMAsistan.LoginIslem.Guncelleme.GuncelleVersiyon("YMMAsistan");
+            // The session as the login sets it.
+            YMMAsistan.Forms.frmGiris.OturumAc(db.TnmKullanici.Find(1L));
             var musteri = new YmmMusteri { ad = "Anadolu Tekstil A.Ş.", vergi_numara = "1111111111", aktif = true };
             db.YmmMusteri.Add(musteri);
             db.SaveChanges();
@@ -96,26 +95,7 @@ namespace YMMAsistan.Tests
             return form;
         }
 
-        static List<string> Tikla(Form form, string buton) => TestDb.Mesajlar(() => Alan<SimpleButton>(form, buton).PerformClick());
 
-        /// <summary>Runs the action answering every message box with its default button (Yes, OK).</summary>
-        static List<string> Evet(Action islem)
-        {
-            var mesajlar = new List<string>();
-            var zamanlayici = new Timer { Interval = 100 };
-            zamanlayici.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    mesajlar.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f));
-                    ((Button)f.AcceptButton).PerformClick();
-                }
-            };
-            zamanlayici.Start();
-            try { islem(); }
-            finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
-            return mesajlar;
-        }
 
         static Dictionary<long, string> Isaretler() =>
             new dbCon().YmmFatura.Where(f => f.fatura_tip == 0 && f.aktif).ToDictionary(f => f.id, f => f.grup_sira);
@@ -301,7 +281,7 @@ namespace YMMAsistan.Tests
                 // A one-row list goes to the tax office.
                 Assert.Empty(Tikla(liste, "btMaliyeListe"));
                 Assert.Equal(new[] { "2024/01 Dönemi Yüklenen Kdv Listesi Silinsin mi?", "Maliye listesi verildiği için silinemez." },
-                    Evet(() => Alan<SimpleButton>(liste, "btYuklenenSil").PerformClick()));
+                    TestDb.Mesajlar(() => Alan<SimpleButton>(liste, "btYuklenenSil").PerformClick(), evet: true));
             }
             var kayit = new dbCon().YmmFaturaYuklenenKdv.Single();
             Assert.Equal((1, true), (kayit.sira.Value, kayit.maliye_liste.Value));

@@ -33,9 +33,10 @@ namespace YMMAsistan.Tests
         }
 
         /// <summary>
-        /// Runs the action while closing every message box it shows; returns their texts.
+        /// Runs the action while closing every message box it shows (or, with evet, answering it
+        /// with its default button: Yes, OK); returns their texts.
         /// </summary>
-        public static List<string> Mesajlar(Action islem)
+        public static List<string> Mesajlar(Action islem, bool evet = false)
         {
             var mesajlar = new List<string>();
             var zamanlayici = new Timer { Interval = 100 };
@@ -48,7 +49,10 @@ namespace YMMAsistan.Tests
                         // Mono's message box draws its text from this field.
                         var alan = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                         mesajlar.Add(alan != null ? (string)alan.GetValue(f) : f.Text);
-                        f.Close();
+                        if (evet)
+                            ((Button)f.AcceptButton).PerformClick();
+                        else
+                            f.Close();
                     }
                 }
             };
