@@ -91,6 +91,8 @@ namespace DevExpress.XtraBars
                 u.ToolTipText = SuperTip?.Text;
                 var img = u.Owner is StatusStrip ? SmallImage : ImageOptions.LargeImage ?? SmallImage;
                 if (img != null) u.Image = img;
+                // A strip does not lay itself out again when one of its items is shown or hidden.
+                u.Owner?.PerformLayout();
             }
         }
     }
@@ -350,12 +352,7 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var p in Pages)
                 foreach (var g in p.Groups)
                     if (g.Box != null)
-                    {
                         g.Box.Visible = g.ItemLinks.Any(l => l.Item.Visibility != BarItemVisibility.Never);
-                        // The strip does not grow by itself when an item becomes visible.
-                        foreach (var strip in g.Box.Controls.OfType<ToolStrip>())
-                            strip.Size = strip.GetPreferredSize(Size.Empty);
-                    }
         }
 
         void Rebuild()

@@ -47,7 +47,7 @@ namespace YMMAsistan.Forms
             // 
             // cmbBaglanti
             // 
-            this.cmbBaglanti.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbBaglanti.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbBaglanti.Location = new System.Drawing.Point(110, 85);
             this.cmbBaglanti.Name = "cmbBaglanti";
             this.cmbBaglanti.Size = new System.Drawing.Size(218, 20);
