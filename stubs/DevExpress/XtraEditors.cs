@@ -366,17 +366,13 @@ namespace DevExpress.XtraEditors
             {
                 DateTime picked = e.Start.Date;
                 if (EditValue is DateTime old) picked = picked.Add(old.TimeOfDay);
-                popup.Close(ToolStripDropDownCloseReason.ItemClicked);
                 EditValue = picked;
+                popup.Close(ToolStripDropDownCloseReason.ItemClicked);
             };
+            // The previous popup is let go, not disposed: Mono may still use a closed drop-down.
             popup = new ToolStripDropDown { Padding = Padding.Empty };
             popup.Items.Add(new ToolStripControlHost(cal) { Padding = Padding.Empty, Margin = Padding.Empty });
-            popup.Closed += (s, e) =>
-            {
-                Closed?.Invoke(this, new ClosedEventArgs());
-                var p = (ToolStripDropDown)s;
-                BeginInvoke((Action)(() => p.Dispose()));
-            };
+            popup.Closed += (s, e) => Closed?.Invoke(this, new ClosedEventArgs());
             popup.Show(this, new Point(0, Height));
             cal.Focus();
         }

@@ -282,7 +282,6 @@ namespace DevExpress.XtraSplashScreen
                 f.Controls.Add(new Label { Text = "Lütfen bekleyiniz...", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
             }
             f.ShowInTaskbar = false;
-            f.TopMost = true;
             if (owner != null && owner.Visible)
             {
                 f.StartPosition = FormStartPosition.Manual;

@@ -206,6 +206,26 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void Toplu_Sil_deletes_the_rows_selected_in_the_list_and_keeps_the_others()
+        {
+            Hazirla();
+            var f1 = Fatura("A", "1");
+            var f2 = Fatura("A", "2");
+            var f3 = Fatura("A", "3");
+            using (var liste = Liste(0))
+            {
+                // Ctrl-click on the first and the last row.
+                var dgv = FormTests.Alan<GridControl>(liste, "grdList").Controls.OfType<DataGridView>().Single();
+                dgv.ClearSelection();
+                dgv.Rows[0].Selected = true;
+                dgv.Rows[2].Selected = true;
+                var mesajlar = TestDb.Mesajlar(() => FormTests.Alan<SimpleButton>(liste, "btnSil").PerformClick(), evet: true);
+                Assert.Equal(new[] { "Seçili Olan:2 Kayıt Silinsin mi?" }, mesajlar);
+            }
+            Assert.Equal(new[] { f2.id }, new dbCon().YmmFatura.Select(f => f.id).ToList());
+        }
+
+        [Fact]
         public void The_import_brings_the_rows_of_a_GIB_list_into_the_period()
         {
             Hazirla();
