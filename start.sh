@@ -26,9 +26,11 @@ python3 stubs/UpdateServer/update_server.py 8791 "$app/Guncelleme" & guncelleme=
 mono stubs/TcmbKur/bin/Release/net48/TcmbKur.exe "$app/Kurlar" 8792 & kur=$!
 trap 'kill $lisans $guncelleme $kur 2>/dev/null' EXIT
 
+# The program runs in its own folder, as on Windows (the client update downloads there).
 export MONO_IOMAP=all
+cd "$app"
 if [ -n "$DISPLAY" ]; then
-    mono "$app/YMMAsistan.exe"
+    mono YMMAsistan.exe
 else
-    xvfb-run -a -s "-screen 0 1366x768x24" mono "$app/YMMAsistan.exe"
+    xvfb-run -a -s "-screen 0 1366x768x24" mono YMMAsistan.exe
 fi

@@ -96,7 +96,8 @@ namespace YMMAsistan.Tests
             KullaniciKaydet("Ali Veli", "ali", "1234", sablonId);
 
             dbUtils.aktifKullanici = new dbCon().TnmKullanici.Single(k => k.giris_ad == "ali");
-            Assert.Equal(new[] { "musteriler", "sozlesmeler" }, dbUtils.KullaniciYetkileri().Select(y => y.kod).OrderBy(k => k));
+            // The two ticked items and their page.
+            Assert.Equal(new[] { "musteriler", "sozlesmeler", "ymmislemleri" }, dbUtils.KullaniciYetkileri().Select(y => y.kod).OrderBy(k => k));
         }
 
         [Fact]
@@ -140,7 +141,7 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
-        public void a_row_added_in_each_definition_editor_reaches_its_BusData_list()
+        public void a_row_added_in_each_definition_editor_reaches_its_BusData_list_at_once()
         {
             TestDb.Yeni();
             var adlar = new List<string>();
@@ -154,9 +155,7 @@ namespace YMMAsistan.Tests
             });
             Assert.Equal(10, adlar.Count);
 
-            // The session as the login sets it.
-            YMMAsistan.Forms.frmGiris.OturumAc(new dbCon().TnmKullanici.Find(1L));
-            ListeDoldur.LkUpListe();
+            // The lookups offer the saved rows at once, without a new login's ListeDoldur.LkUpListe.
             var listeler = new Dictionary<string, IEnumerable<string>>
             {
                 ["UTnmYmmOda"] = BusData.TnmYmmOdaList.Select(t => t.ad),

@@ -104,29 +104,36 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
-        public void A_user_sees_the_ribbon_items_of_its_permission_template()
+        public void A_user_sees_the_ribbon_items_of_its_permission_template_and_their_pages()
         {
             Veritabani();
+            // The template as Kullanıcı Yetkileri saves it, with two items of two pages ticked.
+            YMMAsistan.LoginIslem.YetkilerIslem.YetkilerOlustur();
+            using (var form = new YMMAsistanProject.YmmAyarlar.frmYetkiSablon(0))
+            {
+                FormTests.Goster(form);
+                FormTests.Alan<TextEdit>(form, "txtAd").Text = "Evrak İşleri";
+                foreach (TreeNode dal in FormTests.Alan<TreeView>(form, "trYetki").Nodes.Cast<TreeNode>().SelectMany(d => d.Nodes.Cast<TreeNode>()))
+                    if (dal.Text == "Müşteriler" || dal.Text == "Gelen Evrak")
+                        dal.Checked = true;
+                FormTests.Tikla(form, "btnKaydet");
+            }
             var db = new dbCon();
             var kullanici = new TnmKullanici { ad = "Ayşe", giris_ad = "ayse", giris_sifre = "1", tnm_lokasyon_id = 1, admin = false, aktif = true };
-            var sablon = new TnmKullaniciYetki { aktif = true };
             db.TnmKullanici.Add(kullanici);
-            db.TnmKullaniciYetki.Add(sablon);
             db.SaveChanges();
-            db.TnmKullaniciGrup.Add(new TnmKullaniciGrup { tnm_kullanici_id = kullanici.id, tnm_kullanici_yetki_id = sablon.id, aktif = true });
-            db.TnmKullaniciYetkiDetay.Add(new TnmKullaniciYetkiDetay { tnm_kullanici_yetki_id = sablon.id, kod = "ymmislemleri", tip = 1, aktif = true, tarih = DateTime.Today });
-            db.TnmKullaniciYetkiDetay.Add(new TnmKullaniciYetkiDetay { tnm_kullanici_yetki_id = sablon.id, kod = "musteriler", tip = 2, aktif = true, tarih = DateTime.Today });
+            db.TnmKullaniciGrup.Add(new TnmKullaniciGrup { tnm_kullanici_id = kullanici.id, tnm_kullanici_yetki_id = db.TnmKullaniciYetki.Single().id, aktif = true });
             db.SaveChanges();
 
             var menu = Giris("ayse", "1");
             try
             {
                 var ribbon = FormTests.Alan<RibbonControl>(menu, "ribUst");
-                Assert.Equal(new[] { "ymmislemleri" }, ribbon.Pages.Cast<RibbonPage>().Where(p => p.Visible).Select(p => p.Tag.ToString()));
-                var izinli = ribbon.Items.Cast<BarItem>().Where(i => i.Visibility != BarItemVisibility.Never && i.Tag != null).Select(i => i.Tag.ToString()).ToList();
-                Assert.Contains("musteriler", izinli);
-                Assert.DoesNotContain("sozlesmeler", izinli);
-                Assert.DoesNotContain("kullanicitanimlari", izinli);
+                Assert.Equal(new[] { "ymmislemleri", "operasyonislemleri" }, ribbon.Pages.Cast<RibbonPage>().Where(p => p.Visible).Select(p => p.Tag.ToString()));
+                // The items shown on those pages (an item in a hidden sub-menu does not show).
+                var gorunen = ribbon.Pages.Cast<RibbonPage>().Where(p => p.Visible).SelectMany(p => p.Groups.Cast<RibbonPageGroup>())
+                    .SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).Select(l => l.Item).Where(i => i.Visibility != BarItemVisibility.Never);
+                Assert.Equal(new[] { "gelenevrak", "musteriler" }, gorunen.Select(i => i.Tag.ToString()).Distinct().OrderBy(t => t));
             }
             finally
             {

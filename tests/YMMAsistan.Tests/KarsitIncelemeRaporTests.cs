@@ -108,6 +108,20 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void Gonderilme_Suresi_counts_the_days_from_the_checks_creation_to_its_sending()
+        {
+            Hazirla();
+            var ki = Inceleme("1", saticiId);
+            new dbCon().Database.ExecuteSqlCommand("update ymm_fatura_karsit_inceleme set kullanici_ekleyen_tarih = @p0, gonderilme_tarihi = @p1 where id = @p2",
+                DateTime.Today.AddDays(-2).AddHours(15), DateTime.Today, ki.id);
+            using (var liste = new frmKarsitIncelemeList())
+            {
+                Goster(liste);
+                Assert.Equal("2", Satirlar(liste).Single().gonderilme_suresi);
+            }
+        }
+
+        [Fact]
         public void A_sub_check_is_listed_under_its_parents_seller()
         {
             Hazirla();

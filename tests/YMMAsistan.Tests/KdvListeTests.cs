@@ -188,6 +188,8 @@ namespace YMMAsistan.Tests
             var satirlar = new dbCon().YmmFaturaKarsitInceleme.OrderBy(k => k.id).ToList();
             Assert.Equal(new long?[] { fatura["A120000"], fatura["B70000"], fatura["Ç30000"] }, satirlar.Select(k => k.ymm_fatura_id));
             Assert.Equal("3/1", Isaretler()[fatura["Ç30000"]]);
+            // The new row takes the seller's group number, as the first run numbers its rows.
+            Assert.Equal(new[] { "1", "2", "3" }, satirlar.Select(k => k.sira));
         }
 
         [Fact]

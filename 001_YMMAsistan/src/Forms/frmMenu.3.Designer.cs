@@ -24,6 +24,7 @@ namespace YMMAsistan.Forms
             this.barButtonPrgTnmCihaz.Name = "barButtonPrgTnmCihaz";
             this.barButtonPrgTnmCihaz.RibbonStyle = ((DevExpress.XtraBars.Ribbon.RibbonItemStyles)(DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large));
             this.barButtonPrgTnmCihaz.Tag = "cihazlistesi";
+            this.barButtonPrgTnmCihaz.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.barButtonPrgTnmCihaz.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonPrgTnmCihaz_ItemClick);
             // 
             // barButtonUrtEmirList

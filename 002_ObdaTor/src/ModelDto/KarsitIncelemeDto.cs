@@ -43,8 +43,8 @@ namespace ObdaTor.ModelDto
         public DateTime? tamamlanma_tarihi { get; set; }
 
         /// <summary>
-        /// Whole days between the record's creation date and the send date, with times dropped. It
-        /// is empty until a send date exists. kullanici_ekleyen_tarih must be set.
+        /// Whole days from the record's creation date to the send date, with times dropped. It is
+        /// empty until a send date exists. kullanici_ekleyen_tarih must be set.
         /// </summary>
         public string gonderilme_suresi
         {
@@ -52,7 +52,7 @@ namespace ObdaTor.ModelDto
             {
                 if (!gonderilme_tarihi.HasValue)
                     return "";
-                return (kullanici_ekleyen_tarih.Value.Date - gonderilme_tarihi.Value.Date).TotalDays.ToString();
+                return (gonderilme_tarihi.Value.Date - kullanici_ekleyen_tarih.Value.Date).TotalDays.ToString();
             }
         }
 

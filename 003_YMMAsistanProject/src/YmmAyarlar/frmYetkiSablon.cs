@@ -58,13 +58,18 @@ namespace YMMAsistanProject.YmmAyarlar
             }
         }
 
+        /// <summary>
+        /// The ticked nodes, each with the nodes above it (its sub-menu and page), once each:
+        /// YetkiKontrol shows an item only on a page the user may see.
+        /// </summary>
         IEnumerable<KullaniciYetkiDto> Secilenler(TreeNodeCollection dallar)
         {
             foreach (TreeNode dal in dallar)
             {
-                if (dal.Checked)
+                List<KullaniciYetkiDto> altlar = Secilenler(dal.Nodes).ToList();
+                if (dal.Checked || altlar.Count > 0)
                     yield return (KullaniciYetkiDto)dal.Tag;
-                foreach (KullaniciYetkiDto alt in Secilenler(dal.Nodes))
+                foreach (KullaniciYetkiDto alt in altlar)
                     yield return alt;
             }
         }
@@ -102,8 +107,8 @@ namespace YMMAsistanProject.YmmAyarlar
             db.SaveChanges();
             id = sablon.id;
 
-            // The ticked nodes replace the template's rows; frmMenu's YetkiKontrol reads only
-            // active rows.
+            // The ticked nodes and those above them replace the template's rows; frmMenu's
+            // YetkiKontrol reads only active rows.
             db.TnmKullaniciYetkiDetay.RemoveRange(db.TnmKullaniciYetkiDetay.Where(t => t.tnm_kullanici_yetki_id == id));
             foreach (KullaniciYetkiDto yetki in Secilenler(trYetki.Nodes))
             {

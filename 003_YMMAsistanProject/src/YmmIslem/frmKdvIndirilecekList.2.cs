@@ -50,7 +50,7 @@ namespace YMMAsistanProject.YmmIslem
                         ymm_satici_musteri_id = item.ymm_satici_musteri_id,
                         ymm_fatura_id = item.id,
                         durum = 0,
-                        sira = item.sira,
+                        sira = item.grup_sira.Split('/')[0],
                     };
                     eklenecekList.Add(entity);
                 }

@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using ObdaTor;
+using ObdaTor.Business;
 using ObdaTor.Extensions;
 using ObdaTor.ModelEntity;
 
@@ -122,6 +124,7 @@ namespace YMMAsistanProject.YmmAyarlar.TanimIslemleri.UTanimlar
                     ctx.Entry(ctx.Set<T>().Find(satir.id)).CurrentValues.SetValues(satir);
             }
             ctx.SaveChanges();
+            BusDataYenile(ctx);
             return true;
         }
 
@@ -130,6 +133,16 @@ namespace YMMAsistanProject.YmmAyarlar.TanimIslemleri.UTanimlar
             dbCon ctx = new dbCon();
             ctx.Set<T>().Remove(ctx.Set<T>().Find(id));
             ctx.SaveChanges();
+            BusDataYenile(ctx);
+        }
+
+        /// <summary>
+        /// Reloads the BusData list that ListeDoldur.LkUpListe fills from this table, so the
+        /// lookups offer the saved rows without a new login.
+        /// </summary>
+        void BusDataYenile(dbCon ctx)
+        {
+            typeof(BusData).GetFields().Single(f => f.FieldType == typeof(List<T>)).SetValue(null, ctx.Set<T>().ToList());
         }
     }
 }
