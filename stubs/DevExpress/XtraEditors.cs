@@ -347,6 +347,9 @@ namespace DevExpress.XtraEditors
         {
             ok = true;
             if (text.Trim().Length == 0) return null;
+            // The text is read back in the format it is shown in, whatever the machine's culture.
+            string fmt = Properties.DisplayFormat.NetFormat;
+            if (fmt != null && DateTime.TryParseExact(text.Trim(), fmt, CultureInfo.CurrentCulture, DateTimeStyles.None, out var shown)) return shown;
             ok = DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out var d);
             return ok ? (object)d : null;
         }
