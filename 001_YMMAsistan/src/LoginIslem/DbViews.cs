@@ -147,7 +147,7 @@ FROM
     (VALUES
         (2022, 65000, 193000, 18, 'KDV Tutarı %18', 1, 'KDV Tutarı %1', 8, 'KDV Tutarı %8', NULL, NULL, NULL, NULL),
         (2023, 65000, 193000, 18, 'KDV Tutarı %18', 1, 'KDV Tutarı %1', 8, 'KDV Tutarı %8', NULL, NULL, NULL, NULL),
-        (2024, 65000, 193000, 20, 'KDV Tutarı %20', 10, 'KDV Tutarı %10', 8, 'KDV Tutarı %8', NULL, NULL, NULL, NULL)
+        (2024, 65000, 193000, 20, 'KDV Tutarı %20', 10, 'KDV Tutarı %10', 1, 'KDV Tutarı %1', NULL, NULL, NULL, NULL)
     ) AS t ([yil], [tek_fatura], [donem_fatura], [oran_1], [ad_1], [oran_2], [ad_2], [oran_3], [ad_3], [oran_4], [ad_4], [oran_5], [ad_5]);";
             // Each oran_n is a percentage paired with the label ad_n, whose text repeats the
             // number (in 2024, oran_1 20 goes with 'KDV Tutarı %20'), so change both together.
