@@ -247,6 +247,7 @@ namespace ObdaTor.Business
             long paraBirimiId = paraBirimi.id;
             
 
+            date = date.Date;
             var paraKur = db.TnmParakur.FirstOrDefault(w => w.tnm_parabirim_id == paraBirimiId && w.tarih == date);
             // An existing rate for this currency and date is left unchanged, not updated.
             if (paraKur != null) return;
@@ -293,6 +294,7 @@ namespace ObdaTor.Business
             {
 
                 var msg = ex.Message + " " + sql;
+                throw;
             }
         }
     }
