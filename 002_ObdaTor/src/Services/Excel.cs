@@ -63,12 +63,12 @@ namespace ObdaTor.Services
                 .ToList();
             var rowsCount = groups.Count();
 
-            // Column types come only from the first data row. A column that is empty there throws
-            // here, and later rows are cast as if they had the same type.
+            // Column types come only from the first data row. A column that is empty there gets no
+            // type here, and later rows are cast as if they had the same type.
             var types = groups
                 .Skip(1)
                 .First()
-                .Select(rcell => rcell.Value.GetType())
+                .Select(rcell => rcell.Value?.GetType())
                 .ToList();
 
             var colnames = groups
@@ -257,6 +257,7 @@ namespace ObdaTor.Services
                 }
                 catch
                 {
+                    throw;
                 }
 
                 return table;
