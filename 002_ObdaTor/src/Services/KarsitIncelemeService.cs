@@ -88,7 +88,7 @@ inner join ymm_sozlesme_kullanici ymk on ymk.ymm_sozlesme_id=sz.id
 where ymk.tnm_kullanici_id={0}", kullaniciId);
             // -1 means any status.
             if (durum != -1)
-                sql += " and ki.durum=" + durum;
+                sql += " and isnull(ki.durum,0)=" + durum;
             // Indexes 0 to 4 choose 30, 60, 90, 180 or 365 days back. 5 means no date limit, and
             // any other value throws.
             if (zamanAraligi != 5)
