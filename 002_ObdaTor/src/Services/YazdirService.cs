@@ -72,8 +72,13 @@ namespace ObdaTor.Services
                     DialogResult result = MessageBox.Show("Değişklikler kaydedilsin mi?", "İşlem", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     if (result == DialogResult.Yes)
                     {
-                        // Saving the design needs an existing design row; without one this throws
-                        // and the change is lost.
+                        // A design row is created for the report when none exists yet.
+                        if (raporDizayn == null)
+                        {
+                            raporDizayn = db.RaporDizayn.Create();
+                            raporDizayn.rapor_id = raporBilgi.id;
+                            db.RaporDizayn.Add(raporDizayn);
+                        }
                         raporDizayn.icerik = Report.ReportResourceString;
                         db.SaveChanges();
                     }
