@@ -56,10 +56,11 @@ namespace YMMAsistanProject.YmmAyarlar
                 Listele();
                 gridVCihaz_Ust.PostEditor();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // On failure the grid reloads from the database, dropping unsaved ticks, with no
-                // message.
+                // On failure the error is shown and the grid reloads from the database, dropping
+                // unsaved ticks.
+                MessageBox.Show(ex.Message);
                 Listele();
             }
         }
