@@ -244,6 +244,31 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void Uygula_stores_a_rate_edited_on_an_earlier_day_under_that_day()
+        {
+            TestDb.Yeni();
+            BusData.TnmParaBirimList = new dbCon().TnmParaBirim.ToList();
+            long usd = BusData.TnmParaBirimList.Single(p => p.kod == "USD").id;
+            DateTime dun = DateTime.Today.AddDays(-1);
+            var db = new dbCon();
+            db.TnmParakur.Add(new TnmParakur { tnm_parabirim_id = usd, tarih = dun, alis = 30m, satis = 31m });
+            db.SaveChanges();
+            using (var form = new frmTnmParakur())
+            {
+                Goster(form);
+                // Yesterday picked in the calendar lists its rate; the buying rate is typed over.
+                Alan<DateEdit>(form, "txtBasTar").DateTime = dun;
+                form.GetType().GetMethod("txtBasTar_Closed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                Alan<GridView>(form, "gridVStokAlisFiyat").SetRowCellValue(0, "alis", 30.5m);
+                Tikla(form, "btnUygula");
+                Assert.Equal(1, Alan<GridView>(form, "gridVStokAlisFiyat").DataRowCount);
+            }
+            var kur = new dbCon().TnmParakur.Single();
+            Assert.Equal(dun, kur.tarih);
+            Assert.Equal(30.5m, kur.alis);
+        }
+
+        [Fact]
         public void frmRaporEkle_previews_a_seeded_template_through_the_report_stand_in()
         {
             TestDb.Yeni();

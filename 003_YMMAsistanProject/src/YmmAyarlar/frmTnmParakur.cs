@@ -147,7 +147,7 @@ namespace YMMAsistanProject.YmmAyarlar
                     stok_para.alis = tbl.alis;
                     stok_para.satis = tbl.satis;
                     stok_para.tnm_parabirim_id = tbl.tnm_parabirim_id;
-                    stok_para.tarih = DateTime.Now.Date;
+                    stok_para.tarih = txtBasTar.DateTime.Date;
 
 
                     if (tbl.id == 0)
