@@ -81,7 +81,7 @@ namespace YMMAsistanProject.YmmIslem
 
             worksheet.Cells[4, 5].Value = "GÇB'ye İlişkin Toplam Fatura Tutarı (Döviz Cinsinden) ";
             worksheet.Columns[5].ColumnWidth = 30;
-            worksheet.Columns[5].NumberFormat = "0,00";
+            worksheet.Columns[5].NumberFormat = "0.00";
 
 
             // Data starts directly under header row 4, so record i goes to row i + 5.
