@@ -96,22 +96,22 @@ namespace YMMAsistanProject.YmmIslem
 				workSheet.Columns[4].ColumnWidth = 15;
 				// Columns 4 to 9 get the number format before any data is written, so every value
 				// row inherits it.
-				workSheet.Columns[4].NumberFormat = "0,00";
+				workSheet.Columns[4].NumberFormat = "0.00";
 				workSheet.Cells[4, 5].Value = "İADESİ TALEP EDİLEBİLİR AZAMİ VERGİ (%18)";
 				workSheet.Columns[5].ColumnWidth = 15;
-				workSheet.Columns[5].NumberFormat = "0,00";
+				workSheet.Columns[5].NumberFormat = "0.00";
 				workSheet.Cells[4, 6].Value = "İŞLEMİN BÜNYESİNE DOĞRUDAN GİREN VERGİLER (1)";
 				workSheet.Columns[6].ColumnWidth = 15;
-				workSheet.Columns[6].NumberFormat = "0,00";
+				workSheet.Columns[6].NumberFormat = "0.00";
 				workSheet.Cells[4, 7].Value = "GENEL İMAL VE İDARE GİDERLERİNDEN İADE HESABINA VERİLEN PAY (2)";
 				workSheet.Columns[7].ColumnWidth = 15;
-				workSheet.Columns[7].NumberFormat = "0,00";
+				workSheet.Columns[7].NumberFormat = "0.00";
 				workSheet.Cells[4, 8].Value = "ATİK'LER NEDENİYLE YÜKLENİLEN VERGİDEN İADE HESABINA VERİLEN PAY (3)";
 				workSheet.Columns[8].ColumnWidth = 15;
-				workSheet.Columns[8].NumberFormat = "0,00";
+				workSheet.Columns[8].NumberFormat = "0.00";
 				workSheet.Cells[4, 9].Value = "YÜKLENİLEN KDV TOPLAMI";
 				workSheet.Columns[9].ColumnWidth = 15;
-				workSheet.Columns[9].NumberFormat = "0,00";
+				workSheet.Columns[9].NumberFormat = "0.00";
 
 				// Data starts at row 5, directly under the header row 4, so data row i lands on
 				// sheet row i + 5.
