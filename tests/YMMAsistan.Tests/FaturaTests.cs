@@ -125,6 +125,26 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void A_checks_invoice_list_opens_when_its_period_was_made_passive()
+        {
+            Hazirla();
+            var db = new dbCon();
+            db.YmmSozlesmeDonem.Add(new YmmSozlesmeDonem { ymm_sozlesme_id = db.YmmSozlesmeDonem.Find(donemId).ymm_sozlesme_id, ay = 2, ad = "2024/02", aktif = true });
+            var ki = new YmmFaturaKarsitInceleme { ymm_sozlesme_donem_id = donemId, ymm_satici_musteri_id = saticiId, sira = "1", durum = 0, aktif = true };
+            db.YmmFaturaKarsitInceleme.Add(ki);
+            db.YmmSozlesmeDonem.Find(donemId).aktif = false;
+            db.SaveChanges();
+            var f = Fatura("A", "1");
+
+            // As Karşıt İnceleme's "Fatura Listesi" opens it for the check.
+            using (var liste = new frmFaturaList(0, ki.id))
+            {
+                FormTests.Goster(liste);
+                Assert.Equal(new[] { f.id }, Satirlar(liste));
+            }
+        }
+
+        [Fact]
         public void A_new_invoice_with_two_lines_is_saved_with_its_totals_and_logged()
         {
             Hazirla();

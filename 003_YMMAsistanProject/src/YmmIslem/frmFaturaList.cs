@@ -207,8 +207,7 @@ namespace YMMAsistanProject.YmmIslem
                 faturaFilter = string.Format(" and   fat.ymm_satici_musteri_id={0}", karsitIncelem.ymm_satici_musteri_id);
 
             // Column 'cinsi' splits fat.ad at the first '~'. If an invoice name has no '~',
-            // CHARINDEX returns 0 and LEFT gets -1, which SQL Server rejects, so the whole list
-            // fails to load.
+            // the whole name is used for 'cinsi'.
             string sql = string.Format(@"SELECT 
     fat.id,
 	ym.ad AS ad,
@@ -226,7 +225,7 @@ namespace YMMAsistanProject.YmmIslem
     me.id as tnm_meslek_id,
 	me.ad as tnm_meslek_ad,
 	do.ad as donem,
-    LEFT(fat.ad, CHARINDEX('~', fat.ad) - 1) as cinsi,
+    LEFT(fat.ad, CHARINDEX('~', CONCAT(fat.ad, '~')) - 1) as cinsi,
     SUBSTRING(fat.ad, CHARINDEX('~', fat.ad) + 1, LEN(fat.ad)) as miktari
 FROM 
     ymm_fatura fat
@@ -423,10 +422,10 @@ where do.aktif=1  {0} {1} ", KullaniciFilter, MusteriFilter);
             if (lkUpMusteriDonem.EditValue.ToLong() > 0 && donemler.Count > 0)
             {
                 long donemId = lkUpMusteriDonem.EditValue.ToLong();
-                // FirstOrDefault returns null if the id is not in donemler, and the next line
-                // would then throw. The client's id and name are copied onto the selection because
+                // If the id is not in donemler, an empty selection is used, so frmAc asks for a
+                // period. The client's id and name are copied onto the selection because
                 // frmFaturaKart receives donemSecim.
-                donemSecim = donemler.FirstOrDefault(t => t.id == donemId);
+                donemSecim = donemler.FirstOrDefault(t => t.id == donemId) ?? new BaseClass();
                 donemSecim.ymm_musteri_id = lkUpMusteri.EditValue.ToLong();
                 donemSecim.ymm_musteri_ad = lkUpMusteri.Text;
                 lblBilgi.Text = donemSecim.bilgi;
