@@ -385,6 +385,7 @@ inner join ymm_sozlesme_kullanici ku on ku.ymm_sozlesme_id=so.id
 inner join tnm_sozlesme_konu_view sok on sok.id=so.tnm_sozlesme_konu_id 
 where do.aktif=1 {ymm_id} {cari_id} ";
                 donemler = new dbCon().Database.SqlQuery<BaseClass>(qry).ToList();
+                donemSecim = new BaseClass();
                 lkUpMusteriDonem.Properties.DataSource = donemler;
                 lkUpMusteriDonem.Enabled = true;
             }
