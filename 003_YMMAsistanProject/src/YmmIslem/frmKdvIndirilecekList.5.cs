@@ -81,9 +81,9 @@ namespace YMMAsistanProject.YmmIslem
             Excel.Workbook workBook;
             Excel.Worksheet workSheet;
 
-            // The template path is relative, so it resolves against the process working directory,
-            // not necessarily the executable's folder.
-            workBook = fileIslem.exApp.Workbooks.Open(@".\Excels\KdvIndirilebilecekFaturaListesiTemplate.xlsx");
+            // The template path is resolved against the application's base folder, so Excel
+            // receives a full path.
+            workBook = fileIslem.exApp.Workbooks.Open(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Excels\KdvIndirilebilecekFaturaListesiTemplate.xlsx"));
             workSheet = (Excel.Worksheet)workBook.Worksheets[1];
 
             // The grid source is whatever the last search returned, so an export before any search
