@@ -130,6 +130,24 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void Duzenle_Kontrol_Et_also_marks_the_row_chosen_in_a_filtered_list()
+        {
+            Hazirla();
+            using (var liste = Ac(this, new frmKdvIndirilecekList()))
+            {
+                // The user narrows the list to D's invoice and chooses it: its row is not where it
+                // stands in the list.
+                var view = Alan<GridView>(liste, "viewList");
+                view.ActiveFilterString = "[ad] = 'Doğu Ambalaj'";
+                view.FocusedRowHandle = 0;
+                Application.DoEvents();
+                Tikla(liste, "btnDuzenleKontrolEt");
+            }
+            Assert.Equal("3/1", Isaretler()[fatura["D5000"]]);
+            Assert.Equal(5, Isaretler().Count);
+        }
+
+        [Fact]
         public void Incelemeyi_Geri_Al_clears_the_marks_of_the_period()
         {
             Hazirla();

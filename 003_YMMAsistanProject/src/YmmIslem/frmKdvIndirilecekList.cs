@@ -313,6 +313,7 @@ where do.aktif=1 {ypKullaniciSozlesme} {musteriSozlesme} ";
 
             //edtiçinde hepsi silinecek aktif 0 
             int[] rs = viewList.GetSelectedRows();
+            var secilenIdler = rs.Where(h => h > -1).Select(h => dataList[viewList.GetDataSourceRowIndex(h)].fatura_id).ToList();
             var idList=dataList.Select(s=>s.fatura_id).ToList();
             var inStr = string.Join(",", idList); 
             dbCon db = new dbCon();
@@ -378,17 +379,17 @@ where do.aktif=1 {ypKullaniciSozlesme} {musteriSozlesme} ";
                 {
                     if (rs[0] > -1)
                     {
-                        foreach (var item in rs)
+                        foreach (var item in dataList.Where(w => secilenIdler.Contains(w.fatura_id)))
                         {
-                            dataList[item].inceleme_durum = true;
+                            item.inceleme_durum = true;
                         }
                     }
 
                 }
 
-                // Sorting by ad does not group by tax number, so if two sellers alternate in this
-                // order, the same tax number opens a new group each time it comes back.
-                var lst3 = dataList.Where(w => w.inceleme_durum == true).OrderBy(o => o.ad).ToList();
+                // Sorted by ad, then gathered by tax number in order of first appearance, so each
+                // tax number forms a single group.
+                var lst3 = dataList.Where(w => w.inceleme_durum == true).OrderBy(o => o.ad).GroupBy(g => g.vergi_numara).SelectMany(g => g).ToList();
 
                 // The group number is "group/position". For example, tax numbers A, A, B in this
                 // order give "1/1", "1/2", "2/1"; the group count starts at 0 and is raised before
