@@ -50,8 +50,8 @@ namespace YMMAsistanProject.YmmIslem
 
 
                 // The rate is reset per row from the row's own type, so a row keeps the rate of
-                // the type it already had; a row with another type keeps the rate left over from
-                // the previous row.
+                // the type it already had; a row with another type gets a zero rate.
+                oran = 0;
                 if (item.yuklenim_tur_id == 1) oran = txtYuklenimOrani1.EditValue.ToDecimal();
                 if (item.yuklenim_tur_id == 2) oran = txtYuklenimOrani2.EditValue.ToDecimal();
                 if (item.yuklenim_tur_id == 3) oran = txtYuklenimOrani3.EditValue.ToDecimal();
