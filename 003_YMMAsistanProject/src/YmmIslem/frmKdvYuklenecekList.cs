@@ -422,6 +422,7 @@ where do.aktif=1 {whereKullanici} {whereMusteri} ";
 
 
             splWait.CloseWaitForm();
+            lkUpMusteriDonem.EditValue = null;
         }
 
         private void lkUpMusteriDonem_EditValueChanged(object sender, EventArgs e)
