@@ -244,7 +244,8 @@ namespace YMMAsistanProject.YmmIslem
             }
             else
             {
-                // In selection mode ListId already holds the chosen id when the form closes.
+                // In selection mode ListId holds the chosen id when the form closes.
+                this.ListId = Id;
                 this.Close();
             }
 
@@ -255,13 +256,13 @@ namespace YMMAsistanProject.YmmIslem
         }
 
         /// <summary>
-        /// Listele runs first, then FilterTemizle resets the status combo to 0, which also clears
-        /// the grid's aktif filter.
+        /// FilterTemizle runs first and resets the status combo to 0, which also clears the grid's
+        /// aktif filter, then Listele loads all rows.
         /// </summary>
         private void btnListele_Click(object sender, EventArgs e)
         {
-            Listele();
             FilterTemizle();
+            Listele();
             txtKriterAra.ResetText();
             txtKriterAra.Focus();
         }
