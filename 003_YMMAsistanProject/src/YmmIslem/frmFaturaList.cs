@@ -394,8 +394,8 @@ WHERE 1 = 1 {2} and fat.fatura_tip={1} {0}", musDonemFilter, faturaTip, faturaFi
         BaseClass donemSecim = new BaseClass();
         private void lkUpMusteri_EditValueChanged(object sender, EventArgs e)
         {
-            // donemler is rebuilt on each client change. When the client is cleared, the period
-            // source is emptied and the selection reset, so frmAc refuses to open.
+            // donemler is rebuilt and the selection reset on each client change, so frmAc refuses
+            // to open until a period of this client is picked.
             donemler = new List<BaseClass>();
             if (lkUpMusteri.EditValue.ToLong() > 0)
             {
@@ -409,6 +409,7 @@ inner join ymm_sozlesme_kullanici ku on ku.ymm_sozlesme_id=so.id
 inner join tnm_sozlesme_konu_view sok on sok.id=so.tnm_sozlesme_konu_id 
 where do.aktif=1  {0} {1} ", KullaniciFilter, MusteriFilter);
                 donemler = new dbCon().Database.SqlQuery<BaseClass>(sql).ToList();
+                donemSecim = new BaseClass();
                 lkUpMusteriDonem.Properties.DataSource = donemler;
             }
             else
