@@ -83,8 +83,10 @@ namespace YMMAsistan.Tests
                 Goster(liste);
                 var view = Alan<GridView>(liste, "viewList");
                 Assert.Equal(4, view.DataRowCount);
-                Alan<ComboBoxEdit>(liste, "cbKriterDurum").SelectedIndex = 1;
+                // Listed while Pasif was chosen, then Aktif chosen.
+                Alan<ComboBoxEdit>(liste, "cbKriterDurum").SelectedIndex = 2;
                 Alan<SimpleButton>(liste, "btnListele").PerformClick();
+                Alan<ComboBoxEdit>(liste, "cbKriterDurum").SelectedIndex = 1;
                 Assert.Equal(new[] { "Aktif Müşteri", "Aktif Ortak" }, Adlar(view, "ad"));
             }
         }
@@ -157,8 +159,10 @@ namespace YMMAsistan.Tests
                 Goster(liste);
                 var view = Alan<GridView>(liste, "viewList");
                 Assert.Equal(2, view.DataRowCount);
-                Alan<ComboBoxEdit>(liste, "cbKriterDurum").SelectedIndex = 2;
+                // Listed while Aktif was chosen, then Pasif chosen.
+                Alan<ComboBoxEdit>(liste, "cbKriterDurum").SelectedIndex = 1;
                 Alan<SimpleButton>(liste, "btnListele").PerformClick();
+                Alan<ComboBoxEdit>(liste, "cbKriterDurum").SelectedIndex = 2;
                 Assert.Equal(new[] { "S-2" }, Adlar(view, "sayi"));
             }
         }

@@ -230,9 +230,9 @@ namespace YMMAsistanProject.YmmIslem
         }
         private void btnListele_Click(object sender, EventArgs e)
         {
-            // Listele reads the status combo before FilterTemizle resets it to index 0.
-            Listele();
+            // FilterTemizle resets the status combo to index 0 before Listele reads it.
             FilterTemizle();
+            Listele();
             txtKriterAra.ResetText();
             txtKriterAra.Focus();
         }

@@ -232,11 +232,11 @@ namespace YMMAsistanProject.YmmIslem
 
         private void btnListele_Click(object sender, EventArgs e)
         {
-            // The list is reloaded first, then the grid filters and search text are cleared.
-            // FilterTemizle sets the state index to 0, which also clears the active column filter
-            // through its change handler.
-            Listele();
+            // The grid filters are cleared first: FilterTemizle sets the state index to 0, which
+            // also clears the active column filter through its change handler, so Listele loads
+            // every contract.
             FilterTemizle();
+            Listele();
             txtKriterAra.ResetText();
             txtKriterAra.Focus();
         }
