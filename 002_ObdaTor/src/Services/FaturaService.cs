@@ -23,7 +23,7 @@ namespace ObdaTor.Services
             f.grup_sira,
             m.ad,
             m.vergi_numara,
-            LEFT(f.ad, CHARINDEX('~', f.ad) - 1) AS  toplam_alinan_mal_hizmet ,
+            LEFT(f.ad, CHARINDEX('~', CONCAT(f.ad, '~')) - 1) AS  toplam_alinan_mal_hizmet ,
             SUBSTRING(f.ad, CHARINDEX('~', f.ad) + 1, LEN(f.ad)) AS toplam_alinan_mal_miktar,
             f.tutar_kdvsiz AS kdv_haric_tutar ,
             f.tutar_kdv AS kdv_tutar,
@@ -76,7 +76,7 @@ where yf.fatura_tip=1 and yf.ymm_sozlesme_donem_id=" + donemId;
         public static DataTable GetIhracListesi(long donemId)
         {
             var sql = @"select yf.tarih as FaturaninTarihi,yf.sira as FaturaninSiraNo,
-SUBSTRING(yf.ad, 1, CHARINDEX('~', yf.ad) - 1) as MalinCinsi,
+SUBSTRING(yf.ad, 1, CHARINDEX('~', CONCAT(yf.ad, '~')) - 1) as MalinCinsi,
 SUBSTRING(yf.ad, CHARINDEX('~', yf.ad) + 1, LEN(yf.ad)) as MalinMiktari,
 REVERSE(SUBSTRING(REVERSE(yf.ad), 1, CHARINDEX(' ', REVERSE(yf.ad)) - 1)) AS OlcuBirimiKodu,
 yf.gumruk_tescil_no as GumrukTescilNumarasi,
@@ -124,7 +124,7 @@ from ymm_sozlesme s where s.id={4}",
             var sql = @"select 
 yf.sira_no as SiraNo,
 yf.gumruk_tescil_no as GumrukTescilNumarasi,
-SUBSTRING(yf.ad, 1, CHARINDEX('~', yf.ad) - 1) as MalinCinsKodu,
+SUBSTRING(yf.ad, 1, CHARINDEX('~', CONCAT(yf.ad, '~')) - 1) as MalinCinsKodu,
 SUBSTRING(yf.ad, CHARINDEX('~', yf.ad) + 1, LEN(yf.ad)) as MalinMiktari,
 REVERSE(SUBSTRING(REVERSE(yf.ad), 1, CHARINDEX(' ', REVERSE(yf.ad)) - 1)) AS OlcuBirimiKodu,
 yf.tarih as FaturaninTarihi,
