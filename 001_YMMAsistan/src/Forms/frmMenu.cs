@@ -370,7 +370,7 @@ namespace YMMAsistan.Forms
         private void frmMenu_Shown(object sender, EventArgs e)
         {
             // The rates are plain ints cast to decimal? in every row. Changing one of these locals
-            // changes every year that uses it; for example, oran_8 feeds slot 3 of all rows.
+            // changes every year that uses it; for example, oran_8 feeds slot 3 of 2022 and 2023.
             int oran_18 = 18, oran_1 = 1, oran_8 = 8, oran_20 = 20, oran_10 = 10;
             // Login and permissions are checked before the background worker starts and before any
             // menu item is made visible.
@@ -456,9 +456,9 @@ namespace YMMAsistan.Forms
                     oran_2 = (decimal?)oran_1, ad_2 = "KDV Tutarı %1",
                     oran_3 = (decimal?)oran_8, ad_3 = "KDV Tutarı %8",
                 });
-                // From 2024 the first two slots change from 18 and 1 to 20 and 10, while slot 3
-                // stays at 8. Each ad_ label is literal text written to match its oran_ value, so
-                // a changed rate needs its label changed as well.
+                // From 2024 the three slots change from 18, 1 and 8 to 20, 10 and 1. Each ad_ label
+                // is literal text written to match its oran_ value, so a changed rate needs its label
+                // changed as well.
                 fLimit.Add(new ModelDto.TnmFaturaLimitDto
                 {
                     id = 3,
@@ -467,7 +467,7 @@ namespace YMMAsistan.Forms
                     donem_fatura = 193000,
                     oran_1 = (decimal?)oran_20, ad_1 = "KDV Tutarı %20",
                     oran_2 = (decimal?)oran_10, ad_2 = "KDV Tutarı %10",
-                    oran_3 = (decimal?)oran_8, ad_3 = "KDV Tutarı %8",
+                    oran_3 = (decimal?)oran_1, ad_3 = "KDV Tutarı %1",
                 });
                 // Rows from 2025 onward are added one at a time as the licence year reaches each
                 // year. For example, lisansYil 2026 gives rows for 2022, 2023, 2024, 2025 and
@@ -481,10 +481,10 @@ namespace YMMAsistan.Forms
                         donem_fatura = 193000,
                         oran_1 = (decimal?)oran_20, ad_1 = "KDV Tutarı %20",
                         oran_2 = (decimal?)oran_10, ad_2 = "KDV Tutarı %10",
-                        oran_3 = (decimal?)oran_8, ad_3 = "KDV Tutarı %8",
+                        oran_3 = (decimal?)oran_1, ad_3 = "KDV Tutarı %1",
                     });
                 // This row and the later ones copy the 2025 limits and rates unchanged, so a new
-                // year added the same way takes 65000, 193000 and rates 20, 10 and 8 unless
+                // year added the same way takes 65000, 193000 and rates 20, 10 and 1 unless
                 // edited.
                 if (dbUtils.lisansYil >= 2026)
                     fLimit.Add(new ModelDto.TnmFaturaLimitDto
@@ -495,7 +495,7 @@ namespace YMMAsistan.Forms
                         donem_fatura = 193000,
                         oran_1 = (decimal?)oran_20, ad_1 = "KDV Tutarı %20",
                         oran_2 = (decimal?)oran_10, ad_2 = "KDV Tutarı %10",
-                        oran_3 = (decimal?)oran_8, ad_3 = "KDV Tutarı %8",
+                        oran_3 = (decimal?)oran_1, ad_3 = "KDV Tutarı %1",
                     });
                 if (dbUtils.lisansYil >= 2027)
                     fLimit.Add(new ModelDto.TnmFaturaLimitDto
@@ -506,7 +506,7 @@ namespace YMMAsistan.Forms
                         donem_fatura = 193000,
                         oran_1 = (decimal?)oran_20, ad_1 = "KDV Tutarı %20",
                         oran_2 = (decimal?)oran_10, ad_2 = "KDV Tutarı %10",
-                        oran_3 = (decimal?)oran_8, ad_3 = "KDV Tutarı %8",
+                        oran_3 = (decimal?)oran_1, ad_3 = "KDV Tutarı %1",
                     });
                 if (dbUtils.lisansYil >= 2028)
                     fLimit.Add(new ModelDto.TnmFaturaLimitDto
@@ -517,7 +517,7 @@ namespace YMMAsistan.Forms
                         donem_fatura = 193000,
                         oran_1 = (decimal?)oran_20, ad_1 = "KDV Tutarı %20",
                         oran_2 = (decimal?)oran_10, ad_2 = "KDV Tutarı %10",
-                        oran_3 = (decimal?)oran_8, ad_3 = "KDV Tutarı %8",
+                        oran_3 = (decimal?)oran_1, ad_3 = "KDV Tutarı %1",
                     });
             }
             // The list is assigned even when no rows were built. With no positive licence year,
