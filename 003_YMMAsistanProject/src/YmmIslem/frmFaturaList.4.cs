@@ -98,7 +98,7 @@ namespace YMMAsistanProject.YmmIslem
             worksheet.Columns[9].ColumnWidth = 12;
             // The format is set on the whole column, so it applies to the header and total cells
             // as well as the data rows.
-            worksheet.Columns[9].NumberFormat = "0,00";
+            worksheet.Columns[9].NumberFormat = "0.00";
 
             worksheet.Cells[4, 10].Value = "Para Br";
             worksheet.Columns[10].ColumnWidth = 12;
@@ -108,11 +108,11 @@ namespace YMMAsistanProject.YmmIslem
 
             worksheet.Cells[4, 12].Value = "TCMB Kuru";
             worksheet.Columns[12].ColumnWidth = 12;
-            worksheet.Columns[12].NumberFormat = "0,00";
+            worksheet.Columns[12].NumberFormat = "0.00";
 
             worksheet.Cells[4, 13].Value = "Tutarı (TL)";
             worksheet.Columns[13].ColumnWidth = 12;
-            worksheet.Columns[13].NumberFormat = "0,00";
+            worksheet.Columns[13].NumberFormat = "0.00";
 
             decimal toplam = 0;
             int k = 0;

@@ -108,11 +108,11 @@ namespace YMMAsistanProject.YmmIslem
                     sheet.Columns[8].ColumnWidth = 40;
 
                     sheet.Cells[4, 9].Value = "Alınan Mal ve/veya Hizmetin Miktarı";
-                    sheet.Columns[9].NumberFormat = "0,00";
+                    sheet.Columns[9].NumberFormat = "0.00";
                     sheet.Columns[9].ColumnWidth = 12;
 
                     sheet.Cells[4, 10].Value = "Alınan Mal ve/veya Hizmetin KDV Hariç Tutarı";
-                    sheet.Columns[10].NumberFormat = "0,00";
+                    sheet.Columns[10].NumberFormat = "0.00";
                     sheet.Columns[10].ColumnWidth = 12;
 
                     sheet.Cells[4, 11].Value = "KDV'si";

@@ -87,10 +87,10 @@ namespace YMMAsistanProject.YmmIslem
                 sayfa1.Cells[4, 9].Value = "Alınan Mal ve/veya Hizmetin Miktarı";
                 sayfa1.Columns[9].ColumnWidth = 12;
                 sayfa1.Cells[4, 10].Value = "Alınan Mal ve/veya Hizmetin KDV Hariç Tutarı";
-                sayfa1.Columns[10].NumberFormat = "0,00";
+                sayfa1.Columns[10].NumberFormat = "0.00";
                 sayfa1.Columns[10].ColumnWidth = 12;
                 sayfa1.Cells[4, 11].Value = "KDV'si";
-                sayfa1.Columns[11].NumberFormat = "0,00";
+                sayfa1.Columns[11].NumberFormat = "0.00";
                 sayfa1.Columns[11].ColumnWidth = 12;
                 sayfa1.Cells[4, 12].Value = "GGB Tescil No'su (Alış İthalat İse)";
                 sayfa1.Columns[12].ColumnWidth = 12;

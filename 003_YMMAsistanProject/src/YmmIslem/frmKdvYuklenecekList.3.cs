@@ -91,13 +91,13 @@ namespace YMMAsistanProject.YmmIslem
                 worksheet.Cells[4, 9].Value = "Alınan Mal ve/veya Hizmetin Miktarı";
                 worksheet.Columns[9].ColumnWidth = 12;
                 worksheet.Cells[4, 10].Value = "Alış Faturasının KDV Hariç Tutarı";
-                worksheet.Columns[10].NumberFormat = "0,00";
+                worksheet.Columns[10].NumberFormat = "0.00";
                 worksheet.Columns[10].ColumnWidth = 12;
                 worksheet.Cells[4, 11].Value = "Alış Faturasının KDV'si";
-                worksheet.Columns[11].NumberFormat = "0,00";
+                worksheet.Columns[11].NumberFormat = "0.00";
                 worksheet.Columns[11].ColumnWidth = 12;
                 worksheet.Cells[4, 12].Value = "Bünyeye Giren Mal ve/veya Hizmetin KDV'si";
-                worksheet.Columns[12].NumberFormat = "0,00";
+                worksheet.Columns[12].NumberFormat = "0.00";
                 worksheet.Columns[12].ColumnWidth = 12;
                 worksheet.Cells[4, 13].Value = "GGB Tescil No'su (Alış İthalat İse)";
                 worksheet.Columns[13].ColumnWidth = 12;
