@@ -23,7 +23,7 @@ using static YMMAsistan.Tests.FormTests;
 
 namespace YMMAsistan.Tests
 {
-    /// <summary>The settings forms (jobs J32-J39): users, passwords, templates, definitions, rates, print templates.</summary>
+    /// <summary>The settings forms: users, passwords, templates, definitions, rates, print templates.</summary>
     public class AyarlarTests
     {
         static List<string> KullaniciKaydet(string ad, string girisAd, string sifre, object sablonId = null)

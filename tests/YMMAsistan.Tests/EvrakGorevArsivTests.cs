@@ -19,7 +19,7 @@ using static YMMAsistan.Tests.FormTests;
 
 namespace YMMAsistan.Tests
 {
-    /// <summary>Documents, tasks and the archive (J29-J31), opened as the menu opens them.</summary>
+    /// <summary>Documents, tasks and the archive, opened as the menu opens them.</summary>
     public class EvrakGorevArsivTests
     {
         /// <summary>A client with a contract and a period, an institution and a document type;

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace YMMAsistan.Tests
 {
-    /// <summary>The invoice lists, the invoice card and the Excel import (jobs J13-J17).</summary>
+    /// <summary>The invoice lists, the invoice card and the Excel import.</summary>
     public class FaturaTests
     {
         long musteriId, donemId, saticiId;

@@ -18,7 +18,7 @@ using static YMMAsistan.Tests.FormTests;
 
 namespace YMMAsistan.Tests
 {
-    /// <summary>Counter-examinations, their letters, and the VAT-refund reports with their fees (J23-J25).</summary>
+    /// <summary>Counter-examinations, their letters, and the VAT-refund reports with their fees.</summary>
     public class KarsitIncelemeRaporTests
     {
         long musteriId, donemId, saticiId, tedarikciId;

@@ -17,7 +17,7 @@ using static YMMAsistan.Tests.FormTests;
 
 namespace YMMAsistan.Tests
 {
-    /// <summary>The client/firm, YMM and contract cards and their lists (jobs J10-J12).</summary>
+    /// <summary>The client/firm, YMM and contract cards and their lists.</summary>
     public class KayitKartTests
     {
         /// <summary>A fresh database with its views and the lookups loaded, as after the login.</summary>

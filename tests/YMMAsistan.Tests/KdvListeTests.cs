@@ -20,7 +20,7 @@ namespace YMMAsistan.Tests
 {
     /// <summary>
     /// The deductible-VAT list, the counter-examination records made from it, and the loaded-VAT
-    /// list (jobs J18-J22).
+    /// list.
     /// </summary>
     public class KdvListeTests
     {
