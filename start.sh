@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build YMMAsistan.sln -c Release -nologo -v q
-app=001_YMMAsistan/bin/Release/net48
+app=YMMAsistan/bin/Release/net48
 
 if [ ! -f "$app/YMMAsistan.db" ]; then
     # The schema declares the TURKISH_CI collation; the program's stand-in registers the real one,
