@@ -92,7 +92,7 @@ namespace YMMAsistan.Tests
                 Assert.Equal(1, view.DataRowCount);
                 Assert.Equal("Muhasebe PC", view.GetRowCellValue(0, "ad"));
                 view.SetRowCellValue(0, "aktif", false);
-                Alan<DevExpress.XtraEditors.SimpleButton>(form, "btnYeni").PerformClick();
+                Alan<DevExpress.XtraEditors.SimpleButton>(form, "btnUygula").PerformClick();
             }
             Assert.False(new dbCon().TnmCihaz.Single(c => c.kod == "CIHAZ-2").aktif);
             Assert.True(new dbCon().TnmCihaz.Find(1L).aktif);

@@ -45,7 +45,7 @@ namespace YMMAsistanProject.YmmAyarlar
             this.gridCu_CihazTip = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repCihaz = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.gridCu_Adi = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.btnYeni = new DevExpress.XtraEditors.SimpleButton();
+            this.btnUygula = new DevExpress.XtraEditors.SimpleButton();
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.repDurum)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridCCihaz_Ust)).BeginInit();
@@ -189,17 +189,17 @@ namespace YMMAsistanProject.YmmAyarlar
             this.gridCu_Adi.VisibleIndex = 1;
             this.gridCu_Adi.Width = 281;
             // 
-            // btnYeni
+            // btnUygula
             // 
-            this.btnYeni.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnYeni.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnYeni.ImageOptions.Image")));
-            this.btnYeni.Location = new System.Drawing.Point(724, 534);
-            this.btnYeni.Name = "btnYeni";
-            this.btnYeni.Size = new System.Drawing.Size(97, 31);
-            this.btnYeni.TabIndex = 2;
-            this.btnYeni.Tag = "uygula";
-            this.btnYeni.Text = "uygula";
-            this.btnYeni.Click += new System.EventHandler(this.btnYeni_Click);
+            this.btnUygula.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnUygula.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnUygula.ImageOptions.Image")));
+            this.btnUygula.Location = new System.Drawing.Point(724, 534);
+            this.btnUygula.Name = "btnUygula";
+            this.btnUygula.Size = new System.Drawing.Size(97, 31);
+            this.btnUygula.TabIndex = 2;
+            this.btnUygula.Tag = "uygula";
+            this.btnUygula.Text = "uygula";
+            this.btnUygula.Click += new System.EventHandler(this.btnUygula_Click);
             // 
             // gridColumn2
             // 
@@ -219,7 +219,7 @@ namespace YMMAsistanProject.YmmAyarlar
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(821, 565);
-            this.Controls.Add(this.btnYeni);
+            this.Controls.Add(this.btnUygula);
             this.Controls.Add(this.gridCCihaz_Ust);
             this.Name = "frmCihazList";
             this.Tag = "cihazlistesi";
@@ -238,7 +238,7 @@ namespace YMMAsistanProject.YmmAyarlar
         private DevExpress.XtraGrid.GridControl gridCCihaz_Ust;
         private DevExpress.XtraGrid.Views.Grid.GridView gridVCihaz_Ust;
         private DevExpress.XtraGrid.Columns.GridColumn gridCu_CihazTip;
-        private DevExpress.XtraEditors.SimpleButton btnYeni;
+        private DevExpress.XtraEditors.SimpleButton btnUygula;
         private DevExpress.XtraGrid.Columns.GridColumn gridCu_Adi;
         private DevExpress.XtraGrid.Columns.GridColumn gridCu_Durum;
         private DevExpress.XtraGrid.Columns.GridColumn gridCu_Kodu;

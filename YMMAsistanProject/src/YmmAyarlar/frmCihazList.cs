@@ -28,7 +28,7 @@ namespace YMMAsistanProject.YmmAyarlar
             }
             gridCCihaz_Ust.DataSource = blist;
         }
-        private void seviyeKaydet()
+        private void CihazlariKaydet()
         {
             try
             {
@@ -40,14 +40,14 @@ namespace YMMAsistanProject.YmmAyarlar
                     var obj = (ObdaTor.ModelEntity.TnmCihaz)gridVCihaz_Ust.GetRow(i);
                     if (obj == null) continue;
                     if (obj.id == 0) continue;
-                    ObdaTor.ModelEntity.TnmCihaz _modul;
+                    ObdaTor.ModelEntity.TnmCihaz cihaz;
                     if (obj.id != 0)
-                    { _modul = db.TnmCihaz.Find(obj.id); }
+                    { cihaz = db.TnmCihaz.Find(obj.id); }
                     else
-                    { _modul = new ObdaTor.ModelEntity.TnmCihaz(); };
-                    _modul.aktif = obj.aktif;
-                    _modul.id = obj.id;
-                    if (obj.id == 0) db.TnmCihaz.Add(_modul);
+                    { cihaz = new ObdaTor.ModelEntity.TnmCihaz(); };
+                    cihaz.aktif = obj.aktif;
+                    cihaz.id = obj.id;
+                    if (obj.id == 0) db.TnmCihaz.Add(cihaz);
                     // Saved one row at a time; if a later row fails, the rows before it stay
                     // saved.
                     db.SaveChanges();
@@ -70,9 +70,9 @@ namespace YMMAsistanProject.YmmAyarlar
             Listele();
         }
 
-        private void btnYeni_Click(object sender, EventArgs e)
+        private void btnUygula_Click(object sender, EventArgs e)
         {
-            seviyeKaydet();
+            CihazlariKaydet();
         }
     }
 }

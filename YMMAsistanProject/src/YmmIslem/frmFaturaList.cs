@@ -438,14 +438,13 @@ where do.aktif=1  {0} {1} ", KullaniciFilter, MusteriFilter);
         }
         private void btnSil_Click(object sender, EventArgs e)
         {
-            ShowSelectedIds();
+            SeciliFaturalariSil();
         }
         /// <summary>
-        /// Despite its name, this deletes the selected invoices. Rows with aktif = 1 (review
-        /// completed) are skipped. If every selected row is completed, nothing is deleted and a
-        /// warning is shown.
+        /// Deletes the selected invoices. Rows with aktif = 1 (review completed) are skipped. If
+        /// every selected row is completed, nothing is deleted and a warning is shown.
         /// </summary>
-        private void ShowSelectedIds()
+        private void SeciliFaturalariSil()
         {
 
 
@@ -479,8 +478,8 @@ where do.aktif=1  {0} {1} ", KullaniciFilter, MusteriFilter);
                     {
                         dbCon con = new dbCon();
 
-                        var mlzm = con.YmmFatura.Find(id);
-                        con.YmmFatura.Remove(mlzm);
+                        var fatura = con.YmmFatura.Find(id);
+                        con.YmmFatura.Remove(fatura);
                         con.SaveChanges();
                     }
 
