@@ -43,7 +43,7 @@ namespace YMMAsistan.Forms
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Tag = "8692";
             this.Text = "Client Update";
-            this.Shown += new System.EventHandler(this.frmServisUpdate_Shown);
+            this.Shown += new System.EventHandler(this.frmClientUpdate_Shown);
             this.ResumeLayout(false);
         }
 

@@ -17,7 +17,7 @@ namespace YMMAsistan.Forms
         {
             InitializeComponent();
         }
-        private void frmServisUpdate_Shown(object sender, EventArgs e)
+        private void frmClientUpdate_Shown(object sender, EventArgs e)
         {
             Guncelle();
         }

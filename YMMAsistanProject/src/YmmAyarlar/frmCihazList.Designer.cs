@@ -224,7 +224,7 @@ namespace YMMAsistanProject.YmmAyarlar
             this.Name = "frmCihazList";
             this.Tag = "cihazlistesi";
             this.Text = "Cihaz Listesi";
-            this.Shown += new System.EventHandler(this.frmAnlasmaKartlar_Shown);
+            this.Shown += new System.EventHandler(this.frmCihazList_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.repDurum)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridCCihaz_Ust)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridVCihaz_Ust)).EndInit();

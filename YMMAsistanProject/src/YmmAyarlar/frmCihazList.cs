@@ -64,7 +64,7 @@ namespace YMMAsistanProject.YmmAyarlar
                 Listele();
             }
         }
-        private void frmAnlasmaKartlar_Shown(object sender, EventArgs e)
+        private void frmCihazList_Shown(object sender, EventArgs e)
         {
             repCihaz.DataSource = BusData.CihazTipList;
             Listele();

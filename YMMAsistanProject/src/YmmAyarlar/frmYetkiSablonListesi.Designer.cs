@@ -275,7 +275,7 @@ namespace YMMAsistanProject.YmmAyarlar
             this.Name = "frmYetkiSablonListesi";
             this.Tag = "anlasmakartlistesi";
             this.Text = ".::Yetki Şablon Listesi";
-            this.Shown += new System.EventHandler(this.frmAnlasmaKartlar_Shown);
+            this.Shown += new System.EventHandler(this.frmYetkiSablonListesi_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.repDurum)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridC_Ust)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridV_Ust)).EndInit();

@@ -25,7 +25,7 @@ namespace YMMAsistanProject.YmmAyarlar
 
             gridC_Ust.DataSource = dc.Database.SqlQuery<YetkiSablonListDto>(sql).ToList();
         }
-        private void frmAnlasmaKartlar_Shown(object sender, EventArgs e)
+        private void frmYetkiSablonListesi_Shown(object sender, EventArgs e)
         {
             Listele();
         }

@@ -1423,7 +1423,7 @@ namespace YMMAsistanProject.YmmIslem
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Tag = "yenicarikarti";
             this.Text = "İhracat/Satış Fatura Kartı";
-            this.Shown += new System.EventHandler(this.frmMusteriKart_Shown);
+            this.Shown += new System.EventHandler(this.frmFaturaKart_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFaturaKart_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.styleText)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabel)).EndInit();

@@ -78,7 +78,7 @@ namespace YMMAsistanProject.YmmIslem
             }
         }
          
-        private void frmMusteriKart_Shown(object sender, EventArgs e)
+        private void frmFaturaKart_Shown(object sender, EventArgs e)
         {
             // The record is loaded before the mode buttons are clicked. A new record (id 0) then
             // opens directly in add mode, and an existing one in edit mode.

@@ -111,7 +111,7 @@ namespace YMMAsistanProject.YmmIslem
 
             VeriDoldur();
         }
-        private void frmMusteriList_Shown(object sender, EventArgs e)
+        private void frmFaturaList_Shown(object sender, EventArgs e)
         {
             FilterTemizle();
         }
@@ -263,7 +263,7 @@ WHERE 1 = 1 {2} and fat.fatura_tip={1} {0}", musDonemFilter, faturaTip, faturaFi
         {
             gridGet();
         }
-        private void frmMusteriList_KeyDown(object sender, KeyEventArgs e)
+        private void frmFaturaList_KeyDown(object sender, KeyEventArgs e)
         {
             // F1 and Escape are caught on purpose and do nothing. F2 adds, F5 lists, F6 exports,
             // and Enter opens the last focused invoice.
@@ -386,7 +386,7 @@ WHERE 1 = 1 {2} and fat.fatura_tip={1} {0}", musDonemFilter, faturaTip, faturaFi
             if (grdList.DataSource != null)
                 dbUtils.ExcelAktar(viewList);
         }
-        private void frmMusteriList_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmFaturaList_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.Dispose();
         }

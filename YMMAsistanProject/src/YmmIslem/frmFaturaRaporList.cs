@@ -122,7 +122,7 @@ namespace YMMAsistanProject.YmmIslem
             }
         }
 
-        private void frmMusteriList_Shown(object sender, EventArgs e)
+        private void frmFaturaRaporList_Shown(object sender, EventArgs e)
         {
             FilterTemizle();
         }
@@ -249,7 +249,7 @@ Group by R.id,M.ad,M.vergi_numara,S.sozlesme_tarih,R.tarih,R.teslim_tarihi,R.dur
         {
             gridGet();
         }
-        private void frmMusteriList_KeyDown(object sender, KeyEventArgs e)
+        private void frmFaturaRaporList_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1 || e.KeyCode == Keys.Escape)
             { }
@@ -358,7 +358,7 @@ Group by R.id,M.ad,M.vergi_numara,S.sozlesme_tarih,R.tarih,R.teslim_tarihi,R.dur
             if (grdList.DataSource != null) ObdaTor.Business.dbUtils.ExcelAktar(viewList);
         }
 
-        private void frmMusteriList_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmFaturaRaporList_FormClosed(object sender, FormClosedEventArgs e)
         {
             Dispose();
         }
@@ -1419,9 +1419,9 @@ where do.aktif=1 {ymm_id} {cari_id} ";
             this.Tag = "faturalistesi";
             this.Text = "Rapor Listesi [Hesap İşlemleri]";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMusteriList_FormClosed);
-            this.Shown += new System.EventHandler(this.frmMusteriList_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMusteriList_KeyDown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmFaturaRaporList_FormClosed);
+            this.Shown += new System.EventHandler(this.frmFaturaRaporList_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFaturaRaporList_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repStokKartLkUpEditStokCins)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleText)).EndInit();

@@ -545,7 +545,7 @@ namespace YMMAsistanProject.YmmIslem
             this.Tag = "";
             this.Text = "Hesap Detay Listesi";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMusteriList_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmHesapDetayList_FormClosed);
             this.Shown += new System.EventHandler(this.frmHesapDetayList_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.repStokKartLkUpEditStokCins)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleText)).EndInit();

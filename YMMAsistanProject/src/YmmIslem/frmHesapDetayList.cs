@@ -139,7 +139,7 @@ namespace YMMAsistanProject.YmmIslem
             }
         }
 
-        private void frmMusteriList_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmHesapDetayList_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.Dispose();
         }

@@ -682,9 +682,9 @@ namespace YMMAsistanProject.YmmIslem
             this.Tag = "stokkartlari";
             this.Text = "Karşıt  İnceleme Listesi";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSozlesmeList_FormClosed);
-            this.Shown += new System.EventHandler(this.frmSozlesmeList_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMusteriList_KeyDown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmKarsitIncelemeList_FormClosed);
+            this.Shown += new System.EventHandler(this.frmKarsitIncelemeList_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmKarsitIncelemeList_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.repStokKartLkUpEditStokCins)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleText)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();

@@ -20,7 +20,7 @@ namespace YMMAsistanProject.YmmIslem
             InitializeComponent();
             VeriDoldur();
         }
-        private void frmSozlesmeList_Shown(object sender, EventArgs e)
+        private void frmKarsitIncelemeList_Shown(object sender, EventArgs e)
         {
             txtKriterAra.Focus();
             // Listing runs after the form is visible so the wait form has a window to show over.
@@ -91,7 +91,7 @@ namespace YMMAsistanProject.YmmIslem
         {
             gridGet();
         }
-        private void frmMusteriList_KeyDown(object sender, KeyEventArgs e)
+        private void frmKarsitIncelemeList_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1 || e.KeyCode == Keys.Escape)
             {
@@ -185,7 +185,7 @@ namespace YMMAsistanProject.YmmIslem
         {
             if (grdList.DataSource != null) dbUtils.ExcelAktar(viewList);
         }
-        private void frmSozlesmeList_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmKarsitIncelemeList_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.Dispose();
         }

@@ -101,7 +101,7 @@ namespace YMMAsistanProject.YmmIslem
             VeriDoldur();
         }
 
-        private void frmSozlesmeList_Shown(object sender, EventArgs e)
+        private void frmKdvIndirilecekList_Shown(object sender, EventArgs e)
         {
             FilterTemizle();
         }
@@ -195,7 +195,7 @@ namespace YMMAsistanProject.YmmIslem
         {
             gridGet();
         }
-        private void frmMusteriList_KeyDown(object sender, KeyEventArgs e)
+        private void frmKdvIndirilecekList_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1 || e.KeyCode == Keys.Escape) return;
             else if (e.KeyCode == Keys.F5)
@@ -248,7 +248,7 @@ namespace YMMAsistanProject.YmmIslem
             if (grdList.DataSource != null)
                 dbUtils.ExcelAktar(viewList);
         }
-        private void frmSozlesmeList_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmKdvIndirilecekList_FormClosed(object sender, FormClosedEventArgs e)
         {
             Dispose();
         }

@@ -163,7 +163,7 @@ namespace YMMAsistanProject.YmmIslem
         }
 
 
-        private void frmSozlesmeList_Shown(object sender, EventArgs e)
+        private void frmKdvYuklenecekList_Shown(object sender, EventArgs e)
         {
             FilterTemizle();
         }
@@ -302,7 +302,7 @@ namespace YMMAsistanProject.YmmIslem
             gridGet();
         }
 
-        private void frmMusteriList_KeyDown(object sender, KeyEventArgs e)
+        private void frmKdvYuklenecekList_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1 || e.KeyCode == Keys.Escape)
             {
@@ -378,7 +378,7 @@ namespace YMMAsistanProject.YmmIslem
             if (grdList.DataSource != null)
                 dbUtils.ExcelAktar(viewList);
         }
-        private void frmSozlesmeList_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmKdvYuklenecekList_FormClosed(object sender, FormClosedEventArgs e)
         {
             Dispose();
         }

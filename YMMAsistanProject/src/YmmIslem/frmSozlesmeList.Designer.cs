@@ -576,7 +576,7 @@ namespace YMMAsistanProject.YmmIslem
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSozlesmeList_FormClosed);
             this.Shown += new System.EventHandler(this.frmSozlesmeList_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMusteriList_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSozlesmeList_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.repStokKartLkUpEditStokCins)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleText)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();

@@ -113,7 +113,7 @@ namespace YMMAsistanProject.YmmIslem
             gridGet();
         }
 
-        private void frmMusteriList_KeyDown(object sender, KeyEventArgs e)
+        private void frmSozlesmeList_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F1 || e.KeyCode == Keys.Escape)
             {

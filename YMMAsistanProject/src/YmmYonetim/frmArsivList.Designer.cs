@@ -578,7 +578,7 @@ namespace YMMAsistanProject.YmmYonetim
             this.Name = "frmArsivList";
             this.Tag = "8692";
             this.Text = "Arşiv Listesi";
-            this.Shown += new System.EventHandler(this.frmTaramaBelgeList_Shown);
+            this.Shown += new System.EventHandler(this.frmArsivList_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grid)).EndInit();

@@ -29,7 +29,7 @@ namespace YMMAsistanProject.YmmYonetim
         {
             InitializeComponent();
         }
-        private void frmTaramaBelgeList_Shown(object sender, EventArgs e)
+        private void frmArsivList_Shown(object sender, EventArgs e)
         {
             init();
             // init runs first so the lookup columns have data before the grid is bound.
