@@ -90,10 +90,10 @@ namespace ObdaTor.Services
 
                         // Relative file name, so the document is written to the process's current
                         // directory under a unique name.
-                        string myWPffile = Guid.NewGuid().ToString() + ".docx";
+                        string wordDosya = Guid.NewGuid().ToString() + ".docx";
                         Word2007Export word = new Word2007Export();
-                        word.Export(Report, myWPffile);
-                        System.Diagnostics.Process.Start(myWPffile);
+                        word.Export(Report, wordDosya);
+                        System.Diagnostics.Process.Start(wordDosya);
                     }
                 }
             }

@@ -65,8 +65,8 @@ namespace YMMAsistan.Forms
             istemci.DownloadFileCompleted += (s, e) =>
             {
                 progressBar1.Visible = false;
-                var oppena = Application.StartupPath + "\\YmmAsistanClient.zip";
-                ExtractFileToDirectory(oppena, Application.StartupPath);
+                var zipYolu = Application.StartupPath + "\\YmmAsistanClient.zip";
+                ExtractFileToDirectory(zipYolu, Application.StartupPath);
             };
             // The update server's address: the GuncellemeAdres setting of App.config.
             istemci.DownloadFileAsync(new Uri(ConfigurationManager.AppSettings["GuncellemeAdres"] ?? "http://..../YmmAsistanClient.zip"), "YmmAsistanClient.zip");

@@ -136,22 +136,22 @@ namespace YMMAsistanProject.YmmAyarlar
                     if (tbl.tnm_parabirim_id == null)
                         continue;
 
-                    TnmParakur stok_para;
+                    TnmParakur kur;
                     // Rows shown in the grid belong to the context from Listele, so a saved row is
                     // read again here and the values are copied in.
                     if (tbl.id != 0)
-                        stok_para = ctx.TnmParakur.Find(tbl.id);
+                        kur = ctx.TnmParakur.Find(tbl.id);
                     else
-                        stok_para = new TnmParakur();
+                        kur = new TnmParakur();
 
-                    stok_para.alis = tbl.alis;
-                    stok_para.satis = tbl.satis;
-                    stok_para.tnm_parabirim_id = tbl.tnm_parabirim_id;
-                    stok_para.tarih = txtBasTar.DateTime.Date;
+                    kur.alis = tbl.alis;
+                    kur.satis = tbl.satis;
+                    kur.tnm_parabirim_id = tbl.tnm_parabirim_id;
+                    kur.tarih = txtBasTar.DateTime.Date;
 
 
                     if (tbl.id == 0)
-                        ctx.TnmParakur.Add(stok_para);
+                        ctx.TnmParakur.Add(kur);
 
                     // Saves one row at a time, so if a later row throws, earlier rows stay saved
                     // and the error is only logged.

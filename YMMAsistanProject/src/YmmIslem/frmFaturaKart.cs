@@ -583,17 +583,17 @@ namespace YMMAsistanProject.YmmIslem
                     // Allowed VAT rates are looked up by the invoice date's year. If no limit row
                     // exists for that year, no rate check is done. Any line whose rate is not one
                     // of the three listed asks the user, and answering Yes still saves.
-                    var martinanLimit = BusData.TnmFaturaLimitDtoList.FirstOrDefault(t => t.yil == txtTarih.DateTime.Year);
-                    if(martinanLimit!=null)
+                    var yilLimit = BusData.TnmFaturaLimitDtoList.FirstOrDefault(t => t.yil == txtTarih.DateTime.Year);
+                    if(yilLimit!=null)
                     {
-                        List<decimal> martinanLimitList = new List<decimal>();
-                        martinanLimitList.Add(martinanLimit.oran_1.Value);
-                        martinanLimitList.Add(martinanLimit.oran_2.Value);
-                        martinanLimitList.Add(martinanLimit.oran_3.Value);
+                        List<decimal> kdvOranlari = new List<decimal>();
+                        kdvOranlari.Add(yilLimit.oran_1.Value);
+                        kdvOranlari.Add(yilLimit.oran_2.Value);
+                        kdvOranlari.Add(yilLimit.oran_3.Value);
                         bool sorgu = false;
                         foreach (var det in belgeDetayList)
                         {
-                            if (!martinanLimitList.Contains(det.kdv_oran))
+                            if (!kdvOranlari.Contains(det.kdv_oran))
                                 sorgu = true;
                         }
                         if(sorgu)

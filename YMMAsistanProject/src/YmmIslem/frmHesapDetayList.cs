@@ -60,13 +60,13 @@ namespace YMMAsistanProject.YmmIslem
             dataList = FinansService.GetFinansDetayListesi();
             // The focused row and the top visible row are read before rebinding, then restored
             // after, so a refresh keeps the user's scroll position.
-            var last = viewList.FocusedRowHandle;
-            var lasT = viewList.TopRowIndex;
+            var rowIndex = viewList.FocusedRowHandle;
+            var topRowIndex = viewList.TopRowIndex;
 
             grdList.DataSource = dataList;
 
-            viewList.FocusedRowHandle = last;
-            viewList.TopRowIndex = lasT;
+            viewList.FocusedRowHandle = rowIndex;
+            viewList.TopRowIndex = topRowIndex;
 
             splWait.CloseWaitForm();
         }

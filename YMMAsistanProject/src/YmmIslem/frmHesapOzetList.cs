@@ -33,11 +33,11 @@ namespace YMMAsistanProject.YmmIslem
             splWait.ShowWaitForm();
             dataList = FinansService.GetFinansOzetListesi();
             // Focus and scroll position are kept across a reload.
-            var last = viewList.FocusedRowHandle;
-            var lasT = viewList.TopRowIndex;
+            var rowIndex = viewList.FocusedRowHandle;
+            var topRowIndex = viewList.TopRowIndex;
             grdList.DataSource = dataList;
-            viewList.FocusedRowHandle = last;
-            viewList.TopRowIndex = lasT;
+            viewList.FocusedRowHandle = rowIndex;
+            viewList.TopRowIndex = topRowIndex;
             splWait.CloseWaitForm();
         }
 

@@ -53,10 +53,10 @@ namespace YMMAsistanProject.YmmIslem
                 if (allIncelemeKdvTutar > 0)   //secilen hesap ve kart için düzenle ve kontrol et çalıştırıldıysa
                 {
                     splWait.ShowWaitForm();
-                    Excel.Application ex = new Excel.Application { Visible = false };
+                    Excel.Application excelApp = new Excel.Application { Visible = false };
                     Properties.Settings programdata = Properties.Settings.Default;
 
-                    Excel.Workbook workbook1 = ex.Workbooks.Add(System.Reflection.Missing.Value);
+                    Excel.Workbook workbook1 = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
                     // A new workbook can come with several default sheets. Each guarded delete
                     // removes the second sheet while more than one remains, so up to two extra
                     // sheets are dropped and sheet 1 is always kept.
@@ -225,7 +225,7 @@ namespace YMMAsistanProject.YmmIslem
 
                     // Excel is created hidden so the sheet is not redrawn while it is filled. It
                     // is shown only once the layout is finished, and is left open for the user.
-                    ex.Visible = true;
+                    excelApp.Visible = true;
                     splWait.CloseWaitForm();
                 }
                 else     //secilen hesap ve kart için henüz i düzenle ve kontrol et çalışmadıysa

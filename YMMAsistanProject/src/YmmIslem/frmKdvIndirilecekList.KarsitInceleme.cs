@@ -32,8 +32,8 @@ namespace YMMAsistanProject.YmmIslem
             var faturaKarsitList = db.YmmFaturaKarsitInceleme.Where(w => w.ymm_sozlesme_donem_id == musteriDonemId).ToList();
             if (faturaKarsitList.Count > 0)
             {
-                var karsiltIncelemedekiFaturalra = faturaKarsitList.Select(s => s.ymm_satici_musteri_id).ToList();
-                var kayitsizFaturalar = dataList.Where(w => w.inceleme_durum && !karsiltIncelemedekiFaturalra.Contains(w.ymm_satici_musteri_id)).Select(s => s.fatura_id).ToList();
+                var incelemedekiSaticilar = faturaKarsitList.Select(s => s.ymm_satici_musteri_id).ToList();
+                var kayitsizFaturalar = dataList.Where(w => w.inceleme_durum && !incelemedekiSaticilar.Contains(w.ymm_satici_musteri_id)).Select(s => s.fatura_id).ToList();
 
                 List<YmmFatura> list = db.YmmFatura.Where(w => kayitsizFaturalar.Contains(w.id)).ToList();
                 List<YmmFaturaKarsitInceleme> eklenecekList = new List<YmmFaturaKarsitInceleme>();

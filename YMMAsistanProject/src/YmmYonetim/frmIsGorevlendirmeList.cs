@@ -252,7 +252,7 @@ namespace YMMAsistanProject.YmmYonetim
         {
             // The number comes from the data source index, not the sorted or filtered row order.
             // Source row 0 shows as 1.
-            GridColumn sayVERC = view.Columns["sirano"]; if (sayVERC != null && e.Column == sayVERC && e.IsGetData) { e.Value = e.ListSourceRowIndex + 1; }
+            GridColumn col = view.Columns["sirano"]; if (col != null && e.Column == col && e.IsGetData) { e.Value = e.ListSourceRowIndex + 1; }
         }
     }
 }
