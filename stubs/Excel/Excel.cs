@@ -17,8 +17,6 @@ namespace Microsoft.Office.Interop.Excel
 
     public enum XlHAlign { xlHAlignCenter = -4108, xlHAlignLeft = -4131, xlHAlignRight = -4152 }
 
-    public enum XlTextParsingType { xlDelimited = 1, xlFixedWidth = 2 }
-
     public class Application
     {
         bool visible;

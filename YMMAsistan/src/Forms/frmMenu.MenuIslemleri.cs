@@ -360,14 +360,14 @@ namespace YMMAsistan.Forms
         }
 
         /// <summary>
-        /// Sends the key twice: once with flag 0x1 and once with 0x1 | 0x2. Each pair flips the key
+        /// Sends the key twice: pressed, then released (KEYEVENTF_KEYUP). Each pair flips the key
         /// state once, so calling this while Caps Lock is already on would switch it off.
         /// CheckAndTurnOnCapsLock guards against that.
         /// </summary>
         private void TurnOnCapsLock()
         {
-            keybd_event(0x14, 0x45, 0x1, System.IntPtr.Zero);
-            keybd_event(0x14, 0x45, 0x1 | 0x2, System.IntPtr.Zero);
+            keybd_event(VK_CAPITAL, 0x45, KEYEVENTF_EXTENDEDKEY, System.IntPtr.Zero);
+            keybd_event(VK_CAPITAL, 0x45, KEYEVENTF_EXTENDEDKEY | KEYEVENTF_KEYUP, System.IntPtr.Zero);
         }
 
         /// <summary>
@@ -376,8 +376,8 @@ namespace YMMAsistan.Forms
         /// </summary>
         private void TurnOnNumLock()
         {
-            keybd_event(0x90, 0x45, 0x1, System.IntPtr.Zero);
-            keybd_event(0x90, 0x45, 0x1 | 0x2, System.IntPtr.Zero);
+            keybd_event(VK_NUMLOCK, 0x45, KEYEVENTF_EXTENDEDKEY, System.IntPtr.Zero);
+            keybd_event(VK_NUMLOCK, 0x45, KEYEVENTF_EXTENDEDKEY | KEYEVENTF_KEYUP, System.IntPtr.Zero);
         }
 
         private void barKullaniciDegistir_ItemClick(object sender, ItemClickEventArgs e)

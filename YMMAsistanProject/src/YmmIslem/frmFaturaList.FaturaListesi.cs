@@ -100,7 +100,7 @@ namespace YMMAsistanProject.YmmIslem
             // being written; the formatting below is applied while the sheet is visible.
             xlApp.Visible = true;
            
-            worksheet.Columns.WrapText = Microsoft.Office.Interop.Excel.XlTextParsingType.xlFixedWidth;
+            worksheet.Columns.WrapText = true;
             worksheet.Columns[2].HorizontalAlignment = XlHAlign.xlHAlignCenter;
             worksheet.Columns[3].HorizontalAlignment = XlHAlign.xlHAlignCenter;
             worksheet.Columns[4].HorizontalAlignment = XlHAlign.xlHAlignCenter;

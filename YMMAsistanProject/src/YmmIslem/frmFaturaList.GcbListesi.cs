@@ -101,7 +101,7 @@ namespace YMMAsistanProject.YmmIslem
             // sheet while the remaining formatting is applied.
             ExcelUgulamasi.Visible = true;
 
-            worksheet.Columns.WrapText = XlTextParsingType.xlFixedWidth;
+            worksheet.Columns.WrapText = true;
             worksheet.Columns[2].HorizontalAlignment = XlHAlign.xlHAlignCenter;
             worksheet.Columns[3].HorizontalAlignment = XlHAlign.xlHAlignCenter;
             worksheet.Columns[4].HorizontalAlignment = XlHAlign.xlHAlignCenter;

@@ -161,7 +161,7 @@ namespace YMMAsistanProject.YmmIslem
             worksheet.Cells[k + 6, 13].Value = toplam.ToString();
 
             // main cell alignment
-            worksheet.Columns.WrapText = Microsoft.Office.Interop.Excel.XlTextParsingType.xlFixedWidth;
+            worksheet.Columns.WrapText = true;
             worksheet.Columns[2].HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
             worksheet.Columns[3].HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignLeft;
             worksheet.Columns[4].HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;

@@ -141,7 +141,7 @@ namespace YMMAsistanProject.YmmIslem
 				// formatting applied.
 				excelApp.Visible = true;
 
-				workSheet.Columns.WrapText = XlTextParsingType.xlFixedWidth;
+				workSheet.Columns.WrapText = true;
 
 				workSheet.Columns[2].HorizontalAlignment = XlHAlign.xlHAlignCenter;
 				workSheet.Columns[3].HorizontalAlignment = XlHAlign.xlHAlignCenter;

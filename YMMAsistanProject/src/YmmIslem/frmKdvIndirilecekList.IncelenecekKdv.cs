@@ -204,7 +204,7 @@ namespace YMMAsistanProject.YmmIslem
                     // rounded to 2 places. For example, 250 reviewed out of 1000 gives %25.
                     sheet.Cells[previousRow + extraCol + 8, 7].Value = "%" + Math.Round((allIncelemeKdvTutar / allKdvTutar) * 100, 2).ToString();
                     sheet.Rows[previousRow + extraCol + 8].EntireRow.Font.Bold = true;
-                    sheet.Columns.WrapText = Excel.XlTextParsingType.xlFixedWidth;
+                    sheet.Columns.WrapText = true;
 
 
                     sheet.Columns[4].HorizontalAlignment = Excel.XlHAlign.xlHAlignLeft;

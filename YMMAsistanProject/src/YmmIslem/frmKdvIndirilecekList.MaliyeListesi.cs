@@ -133,7 +133,7 @@ namespace YMMAsistanProject.YmmIslem
                 // Excel is shown before the alignment pass, so the remaining formatting is applied
                 // to a visible workbook.
                 uyg.Visible = true;
-                sayfa1.Columns.WrapText = Excel.XlTextParsingType.xlFixedWidth;
+                sayfa1.Columns.WrapText = true;
                 sayfa1.Columns[2].HorizontalAlignment = XlHAlign.xlHAlignCenter;
                 sayfa1.Columns[3].HorizontalAlignment = XlHAlign.xlHAlignCenter;
                 sayfa1.Columns[4].HorizontalAlignment = XlHAlign.xlHAlignCenter;
