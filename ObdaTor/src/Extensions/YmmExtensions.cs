@@ -237,7 +237,7 @@ namespace ObdaTor.Extensions
             if (value.HasValue)
                 return Math.Round(value.Value, 2, MidpointRounding.AwayFromZero);
             else
-                return Math.Round(decimal.Parse("0"), 2);
+                return 0m;
         }
         #endregion Değistirilmiş Fonksiyolar
 

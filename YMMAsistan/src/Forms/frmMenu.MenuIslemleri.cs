@@ -244,7 +244,7 @@ namespace YMMAsistan.Forms
 
         private void barButtonHesapMakinasi_ItemClick(object sender, ItemClickEventArgs e)
         {
-            Process process = Process.Start("calc.exe");
+            Process.Start("calc.exe");
         }
 
         /// <summary>

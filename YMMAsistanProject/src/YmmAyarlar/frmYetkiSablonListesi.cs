@@ -21,7 +21,7 @@ namespace YMMAsistanProject.YmmAyarlar
             dbCon dc = new dbCon();
             // The aliases kullaniciSayisi and yetkiSayisi must match the grid FieldNames and the
             // DTO. A template with no users or permissions gets a count of 0.
-            var sql = string.Format("select y.*,(select COUNT(id) from tnm_kullanici_grup g where g.tnm_kullanici_yetki_id=y.id) as kullaniciSayisi,(select COUNT(id) from tnm_kullanici_yetki_detay yd where yd.tnm_kullanici_yetki_id=y.id) as yetkiSayisi  from tnm_kullanici_yetki y");
+            var sql = "select y.*,(select COUNT(id) from tnm_kullanici_grup g where g.tnm_kullanici_yetki_id=y.id) as kullaniciSayisi,(select COUNT(id) from tnm_kullanici_yetki_detay yd where yd.tnm_kullanici_yetki_id=y.id) as yetkiSayisi  from tnm_kullanici_yetki y";
 
             gridC_Ust.DataSource = dc.Database.SqlQuery<YetkiSablonListDto>(sql).ToList();
         }

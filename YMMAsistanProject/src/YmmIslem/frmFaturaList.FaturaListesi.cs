@@ -89,7 +89,7 @@ namespace YMMAsistanProject.YmmIslem
                 worksheet.Cells[i + 5, 6].Value = dt.Rows[i]["OlcuBirimiKodu"].ToString();
                 // The date is parsed and reformatted with the current culture's short date
                 // pattern; a value that does not parse throws here, with the wait form still open.
-                worksheet.Cells[i + 5, 7].Value = DateTime.Parse(dt.Rows[i]["FaturaninTarihi"].ToString()).ToShortDateString().ToString();
+                worksheet.Cells[i + 5, 7].Value = DateTime.Parse(dt.Rows[i]["FaturaninTarihi"].ToString()).ToShortDateString();
                 worksheet.Cells[i + 5, 8].Value = dt.Rows[i]["FaturaninSerisi"].ToString();
                 worksheet.Cells[i + 5, 9].Value = dt.Rows[i]["FaturaninSiraNo"].ToString();
                 worksheet.Cells[i + 5, 10].Value = dt.Rows[i]["FirmaAdi"].ToString();

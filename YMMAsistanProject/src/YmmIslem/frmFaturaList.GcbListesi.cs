@@ -33,7 +33,6 @@ namespace YMMAsistanProject.YmmIslem
             Microsoft.Office.Interop.Excel.Application ExcelUgulamasi = new Microsoft.Office.Interop.Excel.Application();
             ExcelUgulamasi.Visible = false;
 
-            Settings _Ayarlarim = Settings.Default;
 
             Microsoft.Office.Interop.Excel.Workbook workbook = ExcelUgulamasi.Workbooks.Add(Missing.Value);
 

@@ -34,7 +34,6 @@ namespace YMMAsistanProject.YmmIslem
             // Launch a new instance of Excel.
             Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
             excel.Visible = false;
-            var ayarlar = Properties.Settings.Default;
 
             // Create a new workbook.
             Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Add();
@@ -120,19 +119,19 @@ namespace YMMAsistanProject.YmmIslem
             {
                 // DateTime.Parse reads the stored date text with the current culture, and
                 // ToShortDateString writes it back in that culture.
-                worksheet.Cells[i + 5, 2].Value = DateTime.Parse(dt.Rows[i]["FaturaninTarihi"].ToString()).ToShortDateString().ToString() + "-" + dt.Rows[i]["FaturaninSiraNo"].ToString();
+                worksheet.Cells[i + 5, 2].Value = DateTime.Parse(dt.Rows[i]["FaturaninTarihi"].ToString()).ToShortDateString() + "-" + dt.Rows[i]["FaturaninSiraNo"].ToString();
                 worksheet.Cells[i + 5, 3].Value = dt.Rows[i]["MalinCinsi"].ToString();
                 worksheet.Cells[i + 5, 4].Value = dt.Rows[i]["MalinMiktari"].ToString();
                 worksheet.Cells[i + 5, 5].Value = dt.Rows[i]["OlcuBirimiKodu"].ToString();
                 worksheet.Cells[i + 5, 6].Value = dt.Rows[i]["GumrukTescilNumarasi"].ToString();
-                worksheet.Cells[i + 5, 7].Value = DateTime.Parse(dt.Rows[i]["AcilisTarihi"].ToString()).ToShortDateString().ToString();
+                worksheet.Cells[i + 5, 7].Value = DateTime.Parse(dt.Rows[i]["AcilisTarihi"].ToString()).ToShortDateString();
                 worksheet.Cells[i + 5, 8].Value = dt.Rows[i]["GumrukAdi"].ToString();
                 worksheet.Cells[i + 5, 9].Value = dt.Rows[i]["DovisTutari"].ToString();
                 // The decimal overwrites the text written just above, so the cell holds a number
                 // that the column's number format applies to.
                 worksheet.Cells[i + 5, 9].Value = decimal.Parse(dt.Rows[i]["DovisTutari"].ToString());
                 worksheet.Cells[i + 5, 10].Value = dt.Rows[i]["DovizCinsi"].ToString();
-                worksheet.Cells[i + 5, 11].Value = DateTime.Parse(dt.Rows[i]["KapanisTarihi"].ToString()).ToShortDateString().ToString();
+                worksheet.Cells[i + 5, 11].Value = DateTime.Parse(dt.Rows[i]["KapanisTarihi"].ToString()).ToShortDateString();
                 worksheet.Cells[i + 5, 12].Value = dt.Rows[i]["TCMBKuru"].ToString();
                 worksheet.Cells[i + 5, 12].Value = decimal.Parse(dt.Rows[i]["TCMBKuru"].ToString());
                 worksheet.Cells[i + 5, 13].Value = dt.Rows[i]["TLTutari"].ToString();

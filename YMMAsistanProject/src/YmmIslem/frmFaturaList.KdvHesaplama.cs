@@ -61,7 +61,6 @@ namespace YMMAsistanProject.YmmIslem
 			{
 				Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
 				excelApp.Visible = false;
-				YMMAsistanProject.Properties.Settings prop = YMMAsistanProject.Properties.Settings.Default;
 
 				Workbook wrk = excelApp.Workbooks.Add();
 				// A new workbook may open with several sheets depending on Excel settings; index 2

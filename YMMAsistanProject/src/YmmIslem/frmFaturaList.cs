@@ -488,7 +488,7 @@ where do.aktif=1  {0} {1} ", KullaniciFilter, MusteriFilter);
             }
             else
             {
-                MessageBox.Show(string.Format("İncelemesi Tamamlanan Kayıt Silinemez!"), "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("İncelemesi Tamamlanan Kayıt Silinemez!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         private void btnAktar_Click(object sender, EventArgs e)

@@ -54,7 +54,6 @@ namespace YMMAsistanProject.YmmIslem
                 {
                     splWait.ShowWaitForm();
                     Excel.Application excelApp = new Excel.Application { Visible = false };
-                    Properties.Settings programdata = Properties.Settings.Default;
 
                     Excel.Workbook workbook1 = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
                     // A new workbook can come with several default sheets. Each guarded delete
@@ -146,7 +145,7 @@ namespace YMMAsistanProject.YmmIslem
                                 // extraCol is reset to 0 before the inner loop.
                                 sheet.Cells[previousRow + extraCol, 2].Value = extraCol.ToString();
                                 sheet.Cells[previousRow + extraCol, 3].Value = dataList[j].sira_no.ToString();
-                                sheet.Cells[previousRow + extraCol, 4].Value = dataList[j].tarih.ToShortDateString().ToString();
+                                sheet.Cells[previousRow + extraCol, 4].Value = dataList[j].tarih.ToShortDateString();
                                 sheet.Cells[previousRow + extraCol, 5].Value = dataList[j].seri_no.ToString() + " " + dataList[j].sira_no.ToString();
                                 sheet.Cells[previousRow + extraCol, 6].Value = dataList[j].ad;
                                 sheet.Cells[previousRow + extraCol, 7].Value = dataList[j].vergi_numara;

@@ -38,7 +38,6 @@ namespace YMMAsistanProject.YmmIslem
                 // built.
                 Excel.Application uyg = (Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
                 uyg.Visible = false;
-                Properties.Settings ayarlar = Properties.Settings.Default;
                 Excel.Workbook kitap = uyg.Workbooks.Add(System.Reflection.Missing.Value);
                 // A new workbook may open with several sheets depending on the user's Excel
                 // settings; up to two extra sheets are removed so the export lands on the first
@@ -107,7 +106,7 @@ namespace YMMAsistanProject.YmmIslem
                {
                     var c = jlist[i];
                     sayfa1.Cells[i + 5, 2].Value = c.sira.ToString();
-                    sayfa1.Cells[i + 5, 3].Value =  c.tarih.ToShortDateString().ToString();
+                    sayfa1.Cells[i + 5, 3].Value =  c.tarih.ToShortDateString();
                     sayfa1.Cells[i + 5, 4].Value = c.seri_no.ToString();
                     sayfa1.Cells[i + 5, 5].Value = c.sira_no.ToString();
                     // Seller names longer than 70 characters are cut to the first 70 to keep the

@@ -367,7 +367,7 @@ where do.aktif=1 {ypKullaniciSozlesme} {musteriSozlesme} ";
                     }
                 }
                 //3. iscelenecekmi 
-                var ids = dataList.Where(w => w.inceleme_durum == true).Select(s => s.vergi_numara).Distinct().ToList().ToList();
+                var ids = dataList.Where(w => w.inceleme_durum == true).Select(s => s.vergi_numara).Distinct().ToList();
                 var lst2 = dataList.Where(w => w.inceleme_durum == false && ids.Contains(w.vergi_numara)).ToList();
                 //bu idlerede inceleme_durum = true
                 foreach (var item in lst2)

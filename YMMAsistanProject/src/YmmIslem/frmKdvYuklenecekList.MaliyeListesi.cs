@@ -35,7 +35,6 @@ namespace YMMAsistanProject.YmmIslem
                 Microsoft.Office.Interop.Excel.Worksheet worksheet;
                 Application app = new Application();
                 app.Visible = false;
-                var def = Settings.Default;
 
                 var workbook = app.Workbooks.Add(Type.Missing);
 

@@ -146,7 +146,7 @@ namespace YMMAsistanProject.YmmIslem
             col_tastik.ClearFilter();
             col_Aktif.ClearFilter();
             // -1 selects the "Tümü" entry that VeriDoldur puts first in the lookup.
-            lkUpMeslekKriter.EditValue = (-1).ToLong();
+            lkUpMeslekKriter.EditValue = -1L;
             cbKriterDurum.SelectedIndex = 0;
             cbKriterTastik.SelectedIndex = 0;
         }

@@ -159,7 +159,7 @@ namespace YMMAsistanProject.YmmIslem
             col_tnm_meslek_ad.ClearFilter();
             col_sayi.ClearFilter();
             col_Aktif.ClearFilter();
-            lkUpMeslekKriter.EditValue = -1L.ToLong();
+            lkUpMeslekKriter.EditValue = -1L;
             cbKriterDurum.SelectedIndex = 0;
         }
 
