@@ -23,7 +23,7 @@ namespace ObdaTor.ModelDto
         public decimal kdv_haric_tutar { get; set; }
         public decimal kdv_tutar { get; set; }
         public decimal toplam_tutar { get; set; }
-        public string gsb_tescil_no { get; set; }
+        public string ggb_tescil_no { get; set; }
         public string sozlesme_donem_ad { get; set; }
         public bool inceleme_durum { get; set; }
         public long fatura_id { get; set; }

@@ -28,7 +28,7 @@ namespace ObdaTor.Services
             f.tutar_kdvsiz AS kdv_haric_tutar ,
             f.tutar_kdv AS kdv_tutar,
             f.tutar_toplam AS toplam_tutar,
-            f.ggb_tescil_no AS gsb_tescil_no ,
+            f.ggb_tescil_no,
             sd.ad AS sozlesme_donem_ad ,
             f.aktif AS inceleme_durum,
             f.id AS fatura_id,

@@ -48,7 +48,7 @@ namespace YMMAsistanProject.YmmIslem
             this.txtTarih = new DevExpress.XtraEditors.DateEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.txtGbbTescilNo = new DevExpress.XtraEditors.TextEdit();
+            this.txtGgbTescilNo = new DevExpress.XtraEditors.TextEdit();
             this.txtSiraNo = new DevExpress.XtraEditors.TextEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.txtSeriNo = new DevExpress.XtraEditors.TextEdit();
@@ -115,7 +115,7 @@ namespace YMMAsistanProject.YmmIslem
             this.panelControl3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtTarih.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTarih.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtGbbTescilNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGgbTescilNo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSiraNo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSeriNo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
@@ -486,7 +486,7 @@ namespace YMMAsistanProject.YmmIslem
             this.panelControl3.Controls.Add(this.labelControl9);
             this.panelControl3.Controls.Add(this.txtAd);
             this.panelControl3.Controls.Add(this.labelControl2);
-            this.panelControl3.Controls.Add(this.txtGbbTescilNo);
+            this.panelControl3.Controls.Add(this.txtGgbTescilNo);
             this.panelControl3.Controls.Add(this.txtSiraNo);
             this.panelControl3.Controls.Add(this.chkDurum);
             this.panelControl3.Controls.Add(this.labelControl3);
@@ -550,19 +550,19 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl2.Tag = "banka";
             this.labelControl2.Text = "GÇB Tescil No";
             // 
-            // txtGbbTescilNo
+            // txtGgbTescilNo
             // 
-            this.txtGbbTescilNo.EditValue = "";
-            this.txtGbbTescilNo.Enabled = false;
-            this.txtGbbTescilNo.Location = new System.Drawing.Point(120, 160);
-            this.txtGbbTescilNo.Name = "txtGbbTescilNo";
-            this.txtGbbTescilNo.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.txtGbbTescilNo.Properties.Appearance.Options.UseFont = true;
-            this.txtGbbTescilNo.Properties.AutoHeight = false;
-            this.txtGbbTescilNo.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
-            this.txtGbbTescilNo.Size = new System.Drawing.Size(342, 25);
-            this.txtGbbTescilNo.StyleController = this.styleText;
-            this.txtGbbTescilNo.TabIndex = 12;
+            this.txtGgbTescilNo.EditValue = "";
+            this.txtGgbTescilNo.Enabled = false;
+            this.txtGgbTescilNo.Location = new System.Drawing.Point(120, 160);
+            this.txtGgbTescilNo.Name = "txtGgbTescilNo";
+            this.txtGgbTescilNo.Properties.Appearance.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.txtGgbTescilNo.Properties.Appearance.Options.UseFont = true;
+            this.txtGgbTescilNo.Properties.AutoHeight = false;
+            this.txtGgbTescilNo.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
+            this.txtGgbTescilNo.Size = new System.Drawing.Size(342, 25);
+            this.txtGgbTescilNo.StyleController = this.styleText;
+            this.txtGgbTescilNo.TabIndex = 12;
             // 
             // txtSiraNo
             // 
@@ -1439,7 +1439,7 @@ namespace YMMAsistanProject.YmmIslem
             this.panelControl3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtTarih.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTarih.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtGbbTescilNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGgbTescilNo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSiraNo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSeriNo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
@@ -1501,7 +1501,7 @@ namespace YMMAsistanProject.YmmIslem
         private DevExpress.XtraEditors.PanelControl panelControl3;
         private DevExpress.XtraEditors.PanelControl panelControl4;
         private DevExpress.XtraEditors.LabelControl labelControl50;
-        private DevExpress.XtraEditors.TextEdit txtGbbTescilNo;
+        private DevExpress.XtraEditors.TextEdit txtGgbTescilNo;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.TextEdit txtSeriNo;
         private DevExpress.XtraEditors.TextEdit txtSiraNo;

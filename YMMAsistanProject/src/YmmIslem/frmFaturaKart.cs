@@ -115,7 +115,7 @@ namespace YMMAsistanProject.YmmIslem
             if (view.OptionsBehavior.Editable) view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
 
             lkUpSatici.Enabled = TextKontrol;
-            txtGbbTescilNo.Enabled = TextKontrol;
+            txtGgbTescilNo.Enabled = TextKontrol;
             txtSeriNo.Enabled = TextKontrol;
             txtSiraNo.Enabled = TextKontrol;
             txtTarih.Enabled = TextKontrol;
@@ -177,7 +177,7 @@ namespace YMMAsistanProject.YmmIslem
             txtGumrukKapanis.ResetText();
             txtSeriNo.ResetText();
             txtSiraNo.ResetText();
-            txtGbbTescilNo.ResetText();
+            txtGgbTescilNo.ResetText();
             lblBilgi.ResetText();
             txtTarih.ResetText();
         }
@@ -204,7 +204,7 @@ namespace YMMAsistanProject.YmmIslem
                 txtToplamKdvsiz.EditValue = kayit.tutar_kdvsiz;
                 txtGenelToplam.EditValue = kayit.tutar_toplam;
                 lkUpSatici.EditValue = kayit.ymm_satici_musteri_id.ToLongNull();
-                txtGbbTescilNo.Text = kayit.ggb_tescil_no;
+                txtGgbTescilNo.Text = kayit.ggb_tescil_no;
                 txtSeriNo.Text = kayit.seri_no;
                 txtSiraNo.Text = kayit.sira_no;
                 txtTarih.EditValue = kayit.tarih;
@@ -323,7 +323,7 @@ namespace YMMAsistanProject.YmmIslem
                 belge.tutar_kdvsiz = txtToplamKdvsiz.EditValue.ToDecimal();
                 belge.tutar_toplam = txtGenelToplam.EditValue.ToDecimal();
                 belge.ymm_satici_musteri_id = lkUpSatici.EditValue.ToLong();
-                belge.ggb_tescil_no = txtGbbTescilNo.Text.Trim();
+                belge.ggb_tescil_no = txtGgbTescilNo.Text.Trim();
                 belge.seri_no = txtSeriNo.Text.Trim();
                 belge.sira_no = txtSiraNo.Text.Trim();
                 belge.tarih = txtTarih.DateTime;

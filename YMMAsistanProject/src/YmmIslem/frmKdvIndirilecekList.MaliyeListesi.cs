@@ -120,7 +120,7 @@ namespace YMMAsistanProject.YmmIslem
                     sayfa1.Cells[i + 5, 9].Value = c.toplam_alinan_mal_miktar;
                     sayfa1.Cells[i + 5, 10].Value = c.kdv_haric_tutar;
                     sayfa1.Cells[i + 5, 11].Value = c.kdv_tutar;
-                    sayfa1.Cells[i + 5, 12].Value = c.gsb_tescil_no;
+                    sayfa1.Cells[i + 5, 12].Value = c.ggb_tescil_no;
                     // Every row gets the same VAT period, taken from the period chosen on the
                     // form, not from the invoice itself.
                     sayfa1.Cells[i + 5, 13].Value = lkUpMusteriDonem.Text;
