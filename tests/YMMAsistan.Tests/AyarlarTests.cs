@@ -229,7 +229,7 @@ namespace YMMAsistan.Tests
                         Goster(form);
                         Tikla(form, "btnGuncelle");
                         Tikla(form, "btnGuncelle");
-                        Assert.Equal(8, Alan<GridView>(form, "gridVStokAlisFiyat").DataRowCount);
+                        Assert.Equal(8, Alan<GridView>(form, "gridVKur").DataRowCount);
                     }
                 }
                 finally
@@ -259,9 +259,9 @@ namespace YMMAsistan.Tests
                 // Yesterday picked in the calendar lists its rate; the buying rate is typed over.
                 Alan<DateEdit>(form, "txtBasTar").DateTime = dun;
                 form.GetType().GetMethod("txtBasTar_Closed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
-                Alan<GridView>(form, "gridVStokAlisFiyat").SetRowCellValue(0, "alis", 30.5m);
+                Alan<GridView>(form, "gridVKur").SetRowCellValue(0, "alis", 30.5m);
                 Tikla(form, "btnUygula");
-                Assert.Equal(1, Alan<GridView>(form, "gridVStokAlisFiyat").DataRowCount);
+                Assert.Equal(1, Alan<GridView>(form, "gridVKur").DataRowCount);
             }
             var kur = new dbCon().TnmParakur.Single();
             Assert.Equal(dun, kur.tarih);

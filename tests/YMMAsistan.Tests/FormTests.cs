@@ -52,7 +52,7 @@ namespace YMMAsistan.Tests
             using (var form = new frmTnmParakur())
             {
                 Goster(form);
-                var view = Alan<GridView>(form, "gridVStokAlisFiyat");
+                var view = Alan<GridView>(form, "gridVKur");
                 Assert.Equal(2, view.DataRowCount);
                 Assert.Equal(new[] { 32.1m, 35.5m }, Enumerable.Range(0, 2).Select(i => ((TnmParakur)view.GetRow(i)).alis.Value).OrderBy(a => a));
             }

@@ -21,16 +21,16 @@ namespace YMMAsistanProject.YmmAyarlar
             this.grdBelge = new DevExpress.XtraGrid.GridControl();
             this.grdVBelge = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colBelge_id = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBelge_cariId = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBelge_belge_no = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_json = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_form_ad = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBelge_tarih = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBelge_kullaniciId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repBelgeKullanici = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.colBelge_Detarih = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBelge_DekullaniciId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBelge_islemTarih = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBelge_islemTip = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colBelge_belgeTip = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_kaynak_id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_islem_tip = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colBelge_islemId = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repBtnBelgeGeri = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.repBelgeTip = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
@@ -71,15 +71,15 @@ namespace YMMAsistanProject.YmmAyarlar
             // 
             this.grdVBelge.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colBelge_id,
-            this.colBelge_cariId,
-            this.colBelge_belge_no,
+            this.col_json,
+            this.col_form_ad,
             this.colBelge_tarih,
             this.colBelge_kullaniciId,
             this.colBelge_Detarih,
             this.colBelge_DekullaniciId,
             this.colBelge_islemTarih,
-            this.colBelge_islemTip,
-            this.colBelge_belgeTip,
+            this.col_kaynak_id,
+            this.col_islem_tip,
             this.colBelge_islemId});
             this.grdVBelge.DetailHeight = 284;
             gridFormatRule1.Name = "Format0";
@@ -101,36 +101,36 @@ namespace YMMAsistanProject.YmmAyarlar
             this.colBelge_id.Tag = "id";
             this.colBelge_id.Width = 70;
             // 
-            // colBelge_cariId
+            // col_json
             // 
-            this.colBelge_cariId.AppearanceCell.BackColor = System.Drawing.Color.LightYellow;
-            this.colBelge_cariId.AppearanceCell.Options.UseBackColor = true;
-            this.colBelge_cariId.Caption = "Json";
-            this.colBelge_cariId.FieldName = "json";
-            this.colBelge_cariId.MinWidth = 180;
-            this.colBelge_cariId.Name = "colBelge_cariId";
-            this.colBelge_cariId.OptionsColumn.ReadOnly = true;
-            this.colBelge_cariId.Tag = "cari";
-            this.colBelge_cariId.Width = 231;
+            this.col_json.AppearanceCell.BackColor = System.Drawing.Color.LightYellow;
+            this.col_json.AppearanceCell.Options.UseBackColor = true;
+            this.col_json.Caption = "Json";
+            this.col_json.FieldName = "json";
+            this.col_json.MinWidth = 180;
+            this.col_json.Name = "col_json";
+            this.col_json.OptionsColumn.ReadOnly = true;
+            this.col_json.Tag = "cari";
+            this.col_json.Width = 231;
             // 
-            // colBelge_belge_no
+            // col_form_ad
             // 
-            this.colBelge_belge_no.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.colBelge_belge_no.AppearanceCell.BackColor2 = System.Drawing.Color.GhostWhite;
-            this.colBelge_belge_no.AppearanceCell.Options.UseBackColor = true;
-            this.colBelge_belge_no.Caption = "Form Adı";
-            this.colBelge_belge_no.FieldName = "form_ad";
-            this.colBelge_belge_no.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
-            this.colBelge_belge_no.MaxWidth = 70;
-            this.colBelge_belge_no.MinWidth = 70;
-            this.colBelge_belge_no.Name = "colBelge_belge_no";
-            this.colBelge_belge_no.OptionsColumn.AllowEdit = false;
-            this.colBelge_belge_no.OptionsColumn.AllowFocus = false;
-            this.colBelge_belge_no.OptionsColumn.TabStop = false;
-            this.colBelge_belge_no.Tag = "belgeno";
-            this.colBelge_belge_no.Visible = true;
-            this.colBelge_belge_no.VisibleIndex = 0;
-            this.colBelge_belge_no.Width = 70;
+            this.col_form_ad.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.col_form_ad.AppearanceCell.BackColor2 = System.Drawing.Color.GhostWhite;
+            this.col_form_ad.AppearanceCell.Options.UseBackColor = true;
+            this.col_form_ad.Caption = "Form Adı";
+            this.col_form_ad.FieldName = "form_ad";
+            this.col_form_ad.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+            this.col_form_ad.MaxWidth = 70;
+            this.col_form_ad.MinWidth = 70;
+            this.col_form_ad.Name = "col_form_ad";
+            this.col_form_ad.OptionsColumn.AllowEdit = false;
+            this.col_form_ad.OptionsColumn.AllowFocus = false;
+            this.col_form_ad.OptionsColumn.TabStop = false;
+            this.col_form_ad.Tag = "belgeno";
+            this.col_form_ad.Visible = true;
+            this.col_form_ad.VisibleIndex = 0;
+            this.col_form_ad.Width = 70;
             // 
             // colBelge_tarih
             // 
@@ -241,39 +241,39 @@ namespace YMMAsistanProject.YmmAyarlar
             this.colBelge_islemTarih.VisibleIndex = 6;
             this.colBelge_islemTarih.Width = 95;
             // 
-            // colBelge_islemTip
+            // col_kaynak_id
             // 
-            this.colBelge_islemTip.Caption = "Kaynak Id";
-            this.colBelge_islemTip.FieldName = "kaynak_id";
-            this.colBelge_islemTip.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Right;
-            this.colBelge_islemTip.MaxWidth = 65;
-            this.colBelge_islemTip.MinWidth = 65;
-            this.colBelge_islemTip.Name = "colBelge_islemTip";
-            this.colBelge_islemTip.OptionsColumn.AllowEdit = false;
-            this.colBelge_islemTip.OptionsColumn.AllowFocus = false;
-            this.colBelge_islemTip.OptionsColumn.TabStop = false;
-            this.colBelge_islemTip.Tag = "islemtip";
-            this.colBelge_islemTip.Visible = true;
-            this.colBelge_islemTip.VisibleIndex = 7;
-            this.colBelge_islemTip.Width = 65;
+            this.col_kaynak_id.Caption = "Kaynak Id";
+            this.col_kaynak_id.FieldName = "kaynak_id";
+            this.col_kaynak_id.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Right;
+            this.col_kaynak_id.MaxWidth = 65;
+            this.col_kaynak_id.MinWidth = 65;
+            this.col_kaynak_id.Name = "col_kaynak_id";
+            this.col_kaynak_id.OptionsColumn.AllowEdit = false;
+            this.col_kaynak_id.OptionsColumn.AllowFocus = false;
+            this.col_kaynak_id.OptionsColumn.TabStop = false;
+            this.col_kaynak_id.Tag = "islemtip";
+            this.col_kaynak_id.Visible = true;
+            this.col_kaynak_id.VisibleIndex = 7;
+            this.col_kaynak_id.Width = 65;
             // 
-            // colBelge_belgeTip
+            // col_islem_tip
             // 
-            this.colBelge_belgeTip.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.colBelge_belgeTip.AppearanceCell.Options.UseBackColor = true;
-            this.colBelge_belgeTip.Caption = "İşlem Tip";
-            this.colBelge_belgeTip.FieldName = "islem_tip";
-            this.colBelge_belgeTip.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
-            this.colBelge_belgeTip.MaxWidth = 70;
-            this.colBelge_belgeTip.MinWidth = 70;
-            this.colBelge_belgeTip.Name = "colBelge_belgeTip";
-            this.colBelge_belgeTip.OptionsColumn.AllowEdit = false;
-            this.colBelge_belgeTip.OptionsColumn.AllowFocus = false;
-            this.colBelge_belgeTip.OptionsColumn.TabStop = false;
-            this.colBelge_belgeTip.Tag = "belgetip";
-            this.colBelge_belgeTip.Visible = true;
-            this.colBelge_belgeTip.VisibleIndex = 1;
-            this.colBelge_belgeTip.Width = 70;
+            this.col_islem_tip.AppearanceCell.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.col_islem_tip.AppearanceCell.Options.UseBackColor = true;
+            this.col_islem_tip.Caption = "İşlem Tip";
+            this.col_islem_tip.FieldName = "islem_tip";
+            this.col_islem_tip.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
+            this.col_islem_tip.MaxWidth = 70;
+            this.col_islem_tip.MinWidth = 70;
+            this.col_islem_tip.Name = "col_islem_tip";
+            this.col_islem_tip.OptionsColumn.AllowEdit = false;
+            this.col_islem_tip.OptionsColumn.AllowFocus = false;
+            this.col_islem_tip.OptionsColumn.TabStop = false;
+            this.col_islem_tip.Tag = "belgetip";
+            this.col_islem_tip.Visible = true;
+            this.col_islem_tip.VisibleIndex = 1;
+            this.col_islem_tip.Width = 70;
             // 
             // colBelge_islemId
             // 
@@ -373,8 +373,8 @@ namespace YMMAsistanProject.YmmAyarlar
         private DevExpress.XtraGrid.GridControl grdBelge;
         private DevExpress.XtraGrid.Views.Grid.GridView grdVBelge;
         private DevExpress.XtraGrid.Columns.GridColumn colBelge_id;
-        private DevExpress.XtraGrid.Columns.GridColumn colBelge_cariId;
-        private DevExpress.XtraGrid.Columns.GridColumn colBelge_belge_no;
+        private DevExpress.XtraGrid.Columns.GridColumn col_json;
+        private DevExpress.XtraGrid.Columns.GridColumn col_form_ad;
         private DevExpress.XtraGrid.Columns.GridColumn colBelge_tarih;
         private DevExpress.XtraGrid.Columns.GridColumn colBelge_kullaniciId;
         private DevExpress.XtraGrid.Columns.GridColumn colBelge_Detarih;
@@ -382,8 +382,8 @@ namespace YMMAsistanProject.YmmAyarlar
         private DevExpress.XtraGrid.Columns.GridColumn colBelge_islemId;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repBtnBelgeGeri;
         private DevExpress.XtraGrid.Columns.GridColumn colBelge_islemTarih;
-        private DevExpress.XtraGrid.Columns.GridColumn colBelge_islemTip;
-        private DevExpress.XtraGrid.Columns.GridColumn colBelge_belgeTip;
+        private DevExpress.XtraGrid.Columns.GridColumn col_kaynak_id;
+        private DevExpress.XtraGrid.Columns.GridColumn col_islem_tip;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repBelgeCari;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repBelgeKullanici;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repBelgeIslemTip;

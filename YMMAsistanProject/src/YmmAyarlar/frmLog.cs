@@ -37,12 +37,12 @@ namespace YMMAsistanProject.YmmAyarlar
             // A monospaced font keeps the indented levels aligned.
             richTextBox1.Font = new Font("Consolas", 10);
 
-            BelgeList();
+            LogListele();
         }
 
 
 
-        void BelgeList()
+        void LogListele()
         {
             var dbCon = new dbCon();
             string strSql = "select * from tnm_log";

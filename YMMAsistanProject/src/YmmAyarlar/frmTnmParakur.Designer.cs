@@ -40,8 +40,8 @@ namespace YMMAsistanProject.YmmAyarlar
             this.pictureEdit1 = new DevExpress.XtraEditors.PictureEdit();
             this.txtBasTar = new DevExpress.XtraEditors.DateEdit();
             this.btnUygula = new DevExpress.XtraEditors.SimpleButton();
-            this.gridCStokAlisFiyat = new DevExpress.XtraGrid.GridControl();
-            this.gridVStokAlisFiyat = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridCKur = new DevExpress.XtraGrid.GridControl();
+            this.gridVKur = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.splWait = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(YMMAsistanProject.YmmTools.frmWait), true, true);
             ((System.ComponentModel.ISupportInitialize)(this.repPara)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
@@ -51,8 +51,8 @@ namespace YMMAsistanProject.YmmAyarlar
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBasTar.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBasTar.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridCStokAlisFiyat)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridVStokAlisFiyat)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCKur)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridVKur)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repParaBirim)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSearchLookUpEdit1View)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repBtnSil)).BeginInit();
@@ -242,20 +242,20 @@ namespace YMMAsistanProject.YmmAyarlar
             this.btnUygula.TabIndex = 0;
             this.btnUygula.Text = "Uygula";
             this.btnUygula.Click += new System.EventHandler(this.btnUygula_Click);
-            this.gridCStokAlisFiyat.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gridCStokAlisFiyat.Location = new System.Drawing.Point(0, 0);
-            this.gridCStokAlisFiyat.MainView = this.gridVStokAlisFiyat;
-            this.gridCStokAlisFiyat.Name = "gridCStokAlisFiyat";
-            this.gridCStokAlisFiyat.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.gridCKur.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridCKur.Location = new System.Drawing.Point(0, 0);
+            this.gridCKur.MainView = this.gridVKur;
+            this.gridCKur.Name = "gridCKur";
+            this.gridCKur.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repBtnSil,
             this.repPara,
             this.repParaBirim});
-            this.gridCStokAlisFiyat.Size = new System.Drawing.Size(866, 468);
-            this.gridCStokAlisFiyat.TabIndex = 4;
-            this.gridCStokAlisFiyat.UseDisabledStatePainter = false;
-            this.gridCStokAlisFiyat.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gridVStokAlisFiyat});
-            this.gridVStokAlisFiyat.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridCKur.Size = new System.Drawing.Size(866, 468);
+            this.gridCKur.TabIndex = 4;
+            this.gridCKur.UseDisabledStatePainter = false;
+            this.gridCKur.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridVKur});
+            this.gridVKur.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gColId,
             this.gColAlisFiyat,
             this.gColSatisFiyat,
@@ -266,13 +266,13 @@ namespace YMMAsistanProject.YmmAyarlar
             gridFormatRule3.Name = "Format0";
             formatConditionRuleValue2.Condition = DevExpress.XtraEditors.FormatCondition.Equal;
             gridFormatRule3.Rule = formatConditionRuleValue2;
-            this.gridVStokAlisFiyat.FormatRules.Add(gridFormatRule3);
-            this.gridVStokAlisFiyat.GridControl = this.gridCStokAlisFiyat;
-            this.gridVStokAlisFiyat.Name = "gridVStokAlisFiyat";
-            this.gridVStokAlisFiyat.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
-            this.gridVStokAlisFiyat.OptionsView.ShowAutoFilterRow = true;
-            this.gridVStokAlisFiyat.OptionsView.ShowGroupPanel = false;
-            this.gridVStokAlisFiyat.RowHeight = 25;
+            this.gridVKur.FormatRules.Add(gridFormatRule3);
+            this.gridVKur.GridControl = this.gridCKur;
+            this.gridVKur.Name = "gridVKur";
+            this.gridVKur.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+            this.gridVKur.OptionsView.ShowAutoFilterRow = true;
+            this.gridVKur.OptionsView.ShowGroupPanel = false;
+            this.gridVKur.RowHeight = 25;
             this.gColId.Caption = "Id";
             this.gColId.FieldName = "id";
             this.gColId.Name = "gColId";
@@ -281,7 +281,7 @@ namespace YMMAsistanProject.YmmAyarlar
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(866, 546);
-            this.Controls.Add(this.gridCStokAlisFiyat);
+            this.Controls.Add(this.gridCKur);
             this.Controls.Add(this.groupControl1);
             this.Name = "frmTnmParakur";
             this.Tag = "dovizislemleri";
@@ -295,8 +295,8 @@ namespace YMMAsistanProject.YmmAyarlar
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBasTar.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBasTar.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridCStokAlisFiyat)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridVStokAlisFiyat)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCKur)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridVKur)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repParaBirim)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSearchLookUpEdit1View)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repBtnSil)).EndInit();
@@ -305,8 +305,8 @@ namespace YMMAsistanProject.YmmAyarlar
         #endregion
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.SimpleButton btnUygula;
-        private DevExpress.XtraGrid.GridControl gridCStokAlisFiyat;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridVStokAlisFiyat;
+        private DevExpress.XtraGrid.GridControl gridCKur;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridVKur;
         private DevExpress.XtraGrid.Columns.GridColumn gColId;
         private DevExpress.XtraGrid.Columns.GridColumn gColAlisFiyat;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repPara;

@@ -45,7 +45,7 @@ namespace YMMAsistanProject.YmmAyarlar
             foreach (var obj in list)
                 bList.Add(obj);
 
-            gridCStokAlisFiyat.DataSource = bList;
+            gridCKur.DataSource = bList;
         }
 
         private void btnGuncelle_Click(object sender, EventArgs e)
@@ -83,16 +83,16 @@ namespace YMMAsistanProject.YmmAyarlar
 
         private void repBtnSil_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            int[] selected_rows = gridVStokAlisFiyat.GetSelectedRows();
+            int[] selected_rows = gridVKur.GetSelectedRows();
             // Negative handles are the new-item or auto-filter row, so there is nothing to delete.
             if (selected_rows.Length == 0 || selected_rows[0] <= -1)
                 return;
 
-            long id = gridVStokAlisFiyat.GetFocusedRowCellValue("id").ToLong();
+            long id = gridVKur.GetFocusedRowCellValue("id").ToLong();
             // Id 0 is a row never saved, so it leaves the grid without a prompt.
             if (id == 0)
             {
-                gridVStokAlisFiyat.DeleteRow(gridVStokAlisFiyat.FocusedRowHandle);
+                gridVKur.DeleteRow(gridVKur.FocusedRowHandle);
                 return;
             }
 
@@ -106,11 +106,11 @@ namespace YMMAsistanProject.YmmAyarlar
                     ctx.TnmParakur.Remove(f);
                     ctx.SaveChanges();
 
-                    gridVStokAlisFiyat.DeleteRow(gridVStokAlisFiyat.FocusedRowHandle);
+                    gridVKur.DeleteRow(gridVKur.FocusedRowHandle);
                 }
                 else
                 {
-                    gridVStokAlisFiyat.DeleteRow(gridVStokAlisFiyat.FocusedRowHandle);
+                    gridVKur.DeleteRow(gridVKur.FocusedRowHandle);
                 }
             }
         }
@@ -120,15 +120,15 @@ namespace YMMAsistanProject.YmmAyarlar
             try
             {
                 dbCon ctx = new dbCon();
-                gridVStokAlisFiyat.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top;
+                gridVKur.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top;
                 // Commits the cell being edited so GetRow sees its value.
-                gridVStokAlisFiyat.PostEditor();
-                if (gridVStokAlisFiyat.DataRowCount == 0)
+                gridVKur.PostEditor();
+                if (gridVKur.DataRowCount == 0)
                     return;
 
-                for (int i = 0; i < gridVStokAlisFiyat.DataRowCount; i++)
+                for (int i = 0; i < gridVKur.DataRowCount; i++)
                 {
-                    TnmParakur tbl = (TnmParakur)gridVStokAlisFiyat.GetRow(i);
+                    TnmParakur tbl = (TnmParakur)gridVKur.GetRow(i);
                     if (tbl == null)
                         continue;
 
@@ -158,7 +158,7 @@ namespace YMMAsistanProject.YmmAyarlar
                     ctx.SaveChanges();
                 }
 
-                gridVStokAlisFiyat.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+                gridVKur.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
                 Listele();
             }
             catch (Exception ex)

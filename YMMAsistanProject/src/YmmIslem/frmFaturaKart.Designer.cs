@@ -85,8 +85,8 @@ namespace YMMAsistanProject.YmmIslem
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.grd = new DevExpress.XtraGrid.GridControl();
             this.view = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.grdCol_Barkod = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.grdCol_StokId = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.grdCol_Hizmet = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.grdCol_HizmetTur = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repBirim = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.grdCol_Miktar = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repMiktar = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
@@ -1153,8 +1153,8 @@ namespace YMMAsistanProject.YmmIslem
             this.view.Appearance.Row.Options.UseFont = true;
             this.view.ColumnPanelRowHeight = 30;
             this.view.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.grdCol_Barkod,
-            this.grdCol_StokId,
+            this.grdCol_Hizmet,
+            this.grdCol_HizmetTur,
             this.grdCol_Miktar,
             this.grdCol_Tutar,
             this.grdCol_KdvOran,
@@ -1185,30 +1185,30 @@ namespace YMMAsistanProject.YmmIslem
             this.view.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.view_CellValueChanged);
             this.view.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.view_CellValueChanging);
             // 
-            // grdCol_Barkod
+            // grdCol_Hizmet
             // 
-            this.grdCol_Barkod.Caption = "Mal/Hizmet";
-            this.grdCol_Barkod.FieldName = "hizmet";
-            this.grdCol_Barkod.MinWidth = 27;
-            this.grdCol_Barkod.Name = "grdCol_Barkod";
-            this.grdCol_Barkod.Tag = "";
-            this.grdCol_Barkod.Visible = true;
-            this.grdCol_Barkod.VisibleIndex = 0;
-            this.grdCol_Barkod.Width = 195;
+            this.grdCol_Hizmet.Caption = "Mal/Hizmet";
+            this.grdCol_Hizmet.FieldName = "hizmet";
+            this.grdCol_Hizmet.MinWidth = 27;
+            this.grdCol_Hizmet.Name = "grdCol_Hizmet";
+            this.grdCol_Hizmet.Tag = "";
+            this.grdCol_Hizmet.Visible = true;
+            this.grdCol_Hizmet.VisibleIndex = 0;
+            this.grdCol_Hizmet.Width = 195;
             // 
-            // grdCol_StokId
+            // grdCol_HizmetTur
             // 
-            this.grdCol_StokId.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.grdCol_StokId.AppearanceCell.Options.UseFont = true;
-            this.grdCol_StokId.Caption = "Miktar Türü";
-            this.grdCol_StokId.ColumnEdit = this.repBirim;
-            this.grdCol_StokId.FieldName = "hizmet_tur";
-            this.grdCol_StokId.MinWidth = 27;
-            this.grdCol_StokId.Name = "grdCol_StokId";
-            this.grdCol_StokId.Tag = "stokvehizmet";
-            this.grdCol_StokId.Visible = true;
-            this.grdCol_StokId.VisibleIndex = 2;
-            this.grdCol_StokId.Width = 177;
+            this.grdCol_HizmetTur.AppearanceCell.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.grdCol_HizmetTur.AppearanceCell.Options.UseFont = true;
+            this.grdCol_HizmetTur.Caption = "Miktar Türü";
+            this.grdCol_HizmetTur.ColumnEdit = this.repBirim;
+            this.grdCol_HizmetTur.FieldName = "hizmet_tur";
+            this.grdCol_HizmetTur.MinWidth = 27;
+            this.grdCol_HizmetTur.Name = "grdCol_HizmetTur";
+            this.grdCol_HizmetTur.Tag = "stokvehizmet";
+            this.grdCol_HizmetTur.Visible = true;
+            this.grdCol_HizmetTur.VisibleIndex = 2;
+            this.grdCol_HizmetTur.Width = 177;
             // 
             // repBirim
             // 
@@ -1515,8 +1515,8 @@ namespace YMMAsistanProject.YmmIslem
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraGrid.GridControl grd;
         public DevExpress.XtraGrid.Views.Grid.GridView view;
-        private DevExpress.XtraGrid.Columns.GridColumn grdCol_Barkod;
-        private DevExpress.XtraGrid.Columns.GridColumn grdCol_StokId;
+        private DevExpress.XtraGrid.Columns.GridColumn grdCol_Hizmet;
+        private DevExpress.XtraGrid.Columns.GridColumn grdCol_HizmetTur;
         private DevExpress.XtraGrid.Columns.GridColumn grdCol_Miktar;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repMiktar;
         private DevExpress.XtraGrid.Columns.GridColumn grdCol_Tutar;

@@ -762,7 +762,7 @@ namespace YMMAsistanProject.YmmIslem
             if (SatirId == 0) SatirId = -1;
             // The service text is captured while typing so SatirEkleYeni can use it if the edit
             // turns out to be in the new-item row.
-            if (e.Column == grdCol_Barkod) Yenideger = e.Value.ToString();
+            if (e.Column == grdCol_Hizmet) Yenideger = e.Value.ToString();
         }
         private string SatirEkleYeni(string deger)
         {

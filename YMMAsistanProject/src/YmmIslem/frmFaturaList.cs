@@ -33,7 +33,7 @@ namespace YMMAsistanProject.YmmIslem
         private DevExpress.XtraGrid.Columns.GridColumn col_tnm_meslek_ad;
         private DevExpress.XtraGrid.Columns.GridColumn col_tarih;
         private DevExpress.XtraGrid.Columns.GridColumn col_donem;
-        private DevExpress.XtraGrid.Columns.GridColumn col_aciklama;
+        private DevExpress.XtraGrid.Columns.GridColumn col_cinsi;
         private DevExpress.XtraGrid.Columns.GridColumn col_vergi_numara;
         private DevExpress.XtraGrid.Columns.GridColumn col_Aktif;
         private DevExpress.XtraEditors.PanelControl panelControl1;

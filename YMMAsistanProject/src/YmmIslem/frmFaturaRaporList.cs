@@ -51,8 +51,8 @@ namespace YMMAsistanProject.YmmIslem
         private GridColumn sirano;
         private GridColumn col_Id;
         private GridColumn col_ad;
-        private GridColumn col_seri_sira_no;
-        private GridColumn col_tnm_meslek_ad;
+        private GridColumn col_teslim_tarih;
+        private GridColumn col_sozlesme_tarih;
         private GridColumn col_tarih;
         private GridColumn col_vergi_numara;
         private GridColumn col_tastik;
@@ -63,7 +63,7 @@ namespace YMMAsistanProject.YmmIslem
         private DevExpress.XtraEditors.PanelControl panelControl2;
         private DevExpress.XtraSplashScreen.SplashScreenManager splWait;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repTastik;
-        private DevExpress.XtraEditors.GroupControl col_tutar_iade;
+        private DevExpress.XtraEditors.GroupControl grpMusteriDonem;
         private DevExpress.XtraEditors.StyleController styleLabel;
         private DevExpress.XtraEditors.SearchLookUpEdit lkUpMusteri;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
@@ -294,8 +294,8 @@ Group by R.id,M.ad,M.vergi_numara,S.sozlesme_tarih,R.tarih,R.teslim_tarihi,R.dur
         {
             col_ad.ClearFilter();
             col_tarih.ClearFilter();
-            col_tnm_meslek_ad.ClearFilter();
-            col_seri_sira_no.ClearFilter();
+            col_sozlesme_tarih.ClearFilter();
+            col_teslim_tarih.ClearFilter();
             col_tastik.ClearFilter();
         }
         private void txtKriterAra_KeyDown(object sender, KeyEventArgs e)
@@ -489,8 +489,8 @@ where do.aktif=1 {ymm_id} {cari_id} ";
             this.sirano = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col_Id = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col_ad = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_seri_sira_no = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.col_tnm_meslek_ad = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_teslim_tarih = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_sozlesme_tarih = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col_tarih = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col_vergi_numara = new DevExpress.XtraGrid.Columns.GridColumn();
             this.col_tastik = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -515,7 +515,7 @@ where do.aktif=1 {ymm_id} {cari_id} ";
             this.btnYeni = new DevExpress.XtraEditors.SimpleButton();
             this.btnYazdir = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.col_tutar_iade = new DevExpress.XtraEditors.GroupControl();
+            this.grpMusteriDonem = new DevExpress.XtraEditors.GroupControl();
             this.lblBilgi = new DevExpress.XtraEditors.LabelControl();
             this.lkUpMusteriDonem = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -551,8 +551,8 @@ where do.aktif=1 {ymm_id} {cari_id} ";
             this.panelControl2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.col_tutar_iade)).BeginInit();
-            this.col_tutar_iade.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpMusteriDonem)).BeginInit();
+            this.grpMusteriDonem.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lkUpMusteriDonem.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lkUpMusteri.Properties)).BeginInit();
@@ -773,8 +773,8 @@ where do.aktif=1 {ymm_id} {cari_id} ";
             this.sirano,
             this.col_Id,
             this.col_ad,
-            this.col_seri_sira_no,
-            this.col_tnm_meslek_ad,
+            this.col_teslim_tarih,
+            this.col_sozlesme_tarih,
             this.col_tarih,
             this.col_vergi_numara,
             this.col_tastik,
@@ -858,37 +858,37 @@ where do.aktif=1 {ymm_id} {cari_id} ";
             this.col_ad.VisibleIndex = 2;
             this.col_ad.Width = 243;
             // 
-            // col_seri_sira_no
+            // col_teslim_tarih
             // 
-            this.col_seri_sira_no.Caption = "Tesliman Tarih";
-            this.col_seri_sira_no.FieldName = "teslimatTarih";
-            this.col_seri_sira_no.MaxWidth = 80;
-            this.col_seri_sira_no.MinWidth = 80;
-            this.col_seri_sira_no.Name = "col_seri_sira_no";
-            this.col_seri_sira_no.OptionsColumn.AllowEdit = false;
-            this.col_seri_sira_no.OptionsColumn.AllowFocus = false;
-            this.col_seri_sira_no.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
-            this.col_seri_sira_no.OptionsColumn.TabStop = false;
-            this.col_seri_sira_no.Tag = "grup";
-            this.col_seri_sira_no.Visible = true;
-            this.col_seri_sira_no.VisibleIndex = 5;
-            this.col_seri_sira_no.Width = 80;
+            this.col_teslim_tarih.Caption = "Tesliman Tarih";
+            this.col_teslim_tarih.FieldName = "teslimatTarih";
+            this.col_teslim_tarih.MaxWidth = 80;
+            this.col_teslim_tarih.MinWidth = 80;
+            this.col_teslim_tarih.Name = "col_teslim_tarih";
+            this.col_teslim_tarih.OptionsColumn.AllowEdit = false;
+            this.col_teslim_tarih.OptionsColumn.AllowFocus = false;
+            this.col_teslim_tarih.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.col_teslim_tarih.OptionsColumn.TabStop = false;
+            this.col_teslim_tarih.Tag = "grup";
+            this.col_teslim_tarih.Visible = true;
+            this.col_teslim_tarih.VisibleIndex = 5;
+            this.col_teslim_tarih.Width = 80;
             // 
-            // col_tnm_meslek_ad
+            // col_sozlesme_tarih
             // 
-            this.col_tnm_meslek_ad.Caption = "Sözleşme Tarih";
-            this.col_tnm_meslek_ad.FieldName = "sozlesmeTarih";
-            this.col_tnm_meslek_ad.MaxWidth = 80;
-            this.col_tnm_meslek_ad.MinWidth = 80;
-            this.col_tnm_meslek_ad.Name = "col_tnm_meslek_ad";
-            this.col_tnm_meslek_ad.OptionsColumn.AllowEdit = false;
-            this.col_tnm_meslek_ad.OptionsColumn.AllowFocus = false;
-            this.col_tnm_meslek_ad.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
-            this.col_tnm_meslek_ad.OptionsColumn.TabStop = false;
-            this.col_tnm_meslek_ad.Tag = "marka";
-            this.col_tnm_meslek_ad.Visible = true;
-            this.col_tnm_meslek_ad.VisibleIndex = 6;
-            this.col_tnm_meslek_ad.Width = 80;
+            this.col_sozlesme_tarih.Caption = "Sözleşme Tarih";
+            this.col_sozlesme_tarih.FieldName = "sozlesmeTarih";
+            this.col_sozlesme_tarih.MaxWidth = 80;
+            this.col_sozlesme_tarih.MinWidth = 80;
+            this.col_sozlesme_tarih.Name = "col_sozlesme_tarih";
+            this.col_sozlesme_tarih.OptionsColumn.AllowEdit = false;
+            this.col_sozlesme_tarih.OptionsColumn.AllowFocus = false;
+            this.col_sozlesme_tarih.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.col_sozlesme_tarih.OptionsColumn.TabStop = false;
+            this.col_sozlesme_tarih.Tag = "marka";
+            this.col_sozlesme_tarih.Visible = true;
+            this.col_sozlesme_tarih.VisibleIndex = 6;
+            this.col_sozlesme_tarih.Width = 80;
             // 
             // col_tarih
             // 
@@ -1224,27 +1224,27 @@ where do.aktif=1 {ymm_id} {cari_id} ";
             // 
             // panelControl1
             // 
-            this.panelControl1.Controls.Add(this.col_tutar_iade);
+            this.panelControl1.Controls.Add(this.grpMusteriDonem);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl1.Location = new System.Drawing.Point(2, 2);
             this.panelControl1.Name = "panelControl1";
             this.panelControl1.Size = new System.Drawing.Size(1413, 58);
             this.panelControl1.TabIndex = 1174;
             // 
-            // col_tutar_iade
+            // grpMusteriDonem
             // 
-            this.col_tutar_iade.CaptionImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("col_tutar_iade.CaptionImageOptions.Image")));
-            this.col_tutar_iade.Controls.Add(this.lblBilgi);
-            this.col_tutar_iade.Controls.Add(this.lkUpMusteriDonem);
-            this.col_tutar_iade.Controls.Add(this.labelControl39);
-            this.col_tutar_iade.Controls.Add(this.lkUpMusteri);
-            this.col_tutar_iade.Controls.Add(this.lblCari);
-            this.col_tutar_iade.Dock = System.Windows.Forms.DockStyle.Top;
-            this.col_tutar_iade.Location = new System.Drawing.Point(2, 2);
-            this.col_tutar_iade.Name = "col_tutar_iade";
-            this.col_tutar_iade.Size = new System.Drawing.Size(1409, 56);
-            this.col_tutar_iade.TabIndex = 1175;
-            this.col_tutar_iade.Text = "Müşteri/Dönem Bilgisi";
+            this.grpMusteriDonem.CaptionImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("grpMusteriDonem.CaptionImageOptions.Image")));
+            this.grpMusteriDonem.Controls.Add(this.lblBilgi);
+            this.grpMusteriDonem.Controls.Add(this.lkUpMusteriDonem);
+            this.grpMusteriDonem.Controls.Add(this.labelControl39);
+            this.grpMusteriDonem.Controls.Add(this.lkUpMusteri);
+            this.grpMusteriDonem.Controls.Add(this.lblCari);
+            this.grpMusteriDonem.Dock = System.Windows.Forms.DockStyle.Top;
+            this.grpMusteriDonem.Location = new System.Drawing.Point(2, 2);
+            this.grpMusteriDonem.Name = "grpMusteriDonem";
+            this.grpMusteriDonem.Size = new System.Drawing.Size(1409, 56);
+            this.grpMusteriDonem.TabIndex = 1175;
+            this.grpMusteriDonem.Text = "Müşteri/Dönem Bilgisi";
             // 
             // lblBilgi
             // 
@@ -1443,8 +1443,8 @@ where do.aktif=1 {ymm_id} {cari_id} ";
             this.panelControl2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.col_tutar_iade)).EndInit();
-            this.col_tutar_iade.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grpMusteriDonem)).EndInit();
+            this.grpMusteriDonem.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.lkUpMusteriDonem.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lkUpMusteri.Properties)).EndInit();
