@@ -99,12 +99,12 @@ namespace YMMAsistanProject.YmmIslem
                 // Only rows marked for review are exported, ordered by their own sequence number;
                 // dataList being non-empty does not guarantee this list is, in which case only the
                 // header row is written and bordered.
-                var jlist = dataList.Where(w => w.inceleme_durum == true).OrderBy(O => O.sira).ToList();
+                var incelenenler = dataList.Where(w => w.inceleme_durum == true).OrderBy(O => O.sira).ToList();
                 // Data starts at sheet row 5, directly under the header in row 4, so list index i
                 // lands on row i + 5; the third record goes to row 7.
-                for (int i = 0; i < jlist.Count; i++)
+                for (int i = 0; i < incelenenler.Count; i++)
                {
-                    var c = jlist[i];
+                    var c = incelenenler[i];
                     sayfa1.Cells[i + 5, 2].Value = c.sira.ToString();
                     sayfa1.Cells[i + 5, 3].Value =  c.tarih.ToShortDateString();
                     sayfa1.Cells[i + 5, 4].Value = c.seri_no.ToString();
@@ -127,7 +127,7 @@ namespace YMMAsistanProject.YmmIslem
                 }
                 // The border range covers the header plus one row per exported record: with 3
                 // records it is B4:M7.
-                sayfa1.Range["B4", "M" + (jlist.Count + 4).ToString()].Borders.LineStyle = XlLineStyle.xlContinuous;
+                sayfa1.Range["B4", "M" + (incelenenler.Count + 4).ToString()].Borders.LineStyle = XlLineStyle.xlContinuous;
 
                 // Excel is shown before the alignment pass, so the remaining formatting is applied
                 // to a visible workbook.

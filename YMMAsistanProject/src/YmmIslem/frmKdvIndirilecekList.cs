@@ -128,12 +128,11 @@ namespace YMMAsistanProject.YmmIslem
             cbFaturaLimit.SelectedIndex=cbFaturaLimit.Properties.Items.Count-1;
 
             int limitSecim =cbFaturaLimit.EditValue.ToInt();
-            TnmFaturaLimitDto fln;
-            fln = BusData.TnmFaturaLimitDtoList.Where(t => t.yil == limitSecim).FirstOrDefault();
-            if (fln != null)
+            TnmFaturaLimitDto faturaLimit = BusData.TnmFaturaLimitDtoList.Where(t => t.yil == limitSecim).FirstOrDefault();
+            if (faturaLimit != null)
             {
-                chkFaturaTekLimit.Text = "Tek Limit:" + fln.tek_fatura.ToString() ;
-                chkFaturaDonemLimit.Text = "Dönem Limit:" + fln.donem_fatura.ToString();
+                chkFaturaTekLimit.Text = "Tek Limit:" + faturaLimit.tek_fatura.ToString() ;
+                chkFaturaDonemLimit.Text = "Dönem Limit:" + faturaLimit.donem_fatura.ToString();
             }
             else
             {
@@ -143,8 +142,8 @@ namespace YMMAsistanProject.YmmIslem
                 splWait.CloseWaitForm();
                 return;
             }
-            faturaLimiti = fln.tek_fatura;
-            donemLimiti = fln.donem_fatura;
+            faturaLimiti = faturaLimit.tek_fatura;
+            donemLimiti = faturaLimit.donem_fatura;
             splWait.CloseWaitForm();
         }
 

@@ -98,24 +98,24 @@ namespace YMMAsistanProject.YmmIslem
                 // Rows with a zero amount are skipped and take no sequence number, so sira stays
                 // contiguous over saved rows.
                 if (item.yuklecek_kdv_tutar == 0) continue;
-                var tt = new YmmFaturaYuklenenKdv();
-                tt.aktif = true;
-                tt.ggb_tescil_no = item.ggb_tescil_no;
-                tt.belgenin_indirime_konu_edildigi_ymm_sozlesme_donem_id = item.belgenin_indirime_konu_edildigi_ymm_sozlesme_donem_id.Value;
-                tt.belgenin_indirim_hakkinin_kullanildigi_ymm_sozlesme_donem_id = item.belgenin_indirim_hakkinin_kullanildigi_ymm_sozlesme_donem_id.Value;
-                tt.belgenin_yuklenildigi_ymm_sozlesme_donem_id = item.belgenin_yuklenildigi_ymm_sozlesme_donem_id.Value;
-                tt.incelemede = true;
-                tt.islem_tur_id = item.islem_tur_id.Value;
-                tt.sira = sira;
-                tt.tutar_kdv = item.tutar_kdv;
-                tt.tutar_kdvsiz = item.tutar_kdvsiz;
-                tt.tutar_toplam = item.tutar_toplam;
-                tt.ymm_fatura_id = item.ymm_fatura_id;
-                tt.ymm_fatura_karsit_inceleme_id = item.ymm_fatura_karsit_inceleme_id;
-                tt.yuklecek_kdv_tutar = item.yuklecek_kdv_tutar;
-                tt.ymm_sozlesme_donem_id = lkUpMusteriDonem.EditValue.ToLong();
-                tt.yuklenim_tur_id = item.yuklenim_tur_id;
-                dataList.Add(tt);
+                var yuklenenKdv = new YmmFaturaYuklenenKdv();
+                yuklenenKdv.aktif = true;
+                yuklenenKdv.ggb_tescil_no = item.ggb_tescil_no;
+                yuklenenKdv.belgenin_indirime_konu_edildigi_ymm_sozlesme_donem_id = item.belgenin_indirime_konu_edildigi_ymm_sozlesme_donem_id.Value;
+                yuklenenKdv.belgenin_indirim_hakkinin_kullanildigi_ymm_sozlesme_donem_id = item.belgenin_indirim_hakkinin_kullanildigi_ymm_sozlesme_donem_id.Value;
+                yuklenenKdv.belgenin_yuklenildigi_ymm_sozlesme_donem_id = item.belgenin_yuklenildigi_ymm_sozlesme_donem_id.Value;
+                yuklenenKdv.incelemede = true;
+                yuklenenKdv.islem_tur_id = item.islem_tur_id.Value;
+                yuklenenKdv.sira = sira;
+                yuklenenKdv.tutar_kdv = item.tutar_kdv;
+                yuklenenKdv.tutar_kdvsiz = item.tutar_kdvsiz;
+                yuklenenKdv.tutar_toplam = item.tutar_toplam;
+                yuklenenKdv.ymm_fatura_id = item.ymm_fatura_id;
+                yuklenenKdv.ymm_fatura_karsit_inceleme_id = item.ymm_fatura_karsit_inceleme_id;
+                yuklenenKdv.yuklecek_kdv_tutar = item.yuklecek_kdv_tutar;
+                yuklenenKdv.ymm_sozlesme_donem_id = lkUpMusteriDonem.EditValue.ToLong();
+                yuklenenKdv.yuklenim_tur_id = item.yuklenim_tur_id;
+                dataList.Add(yuklenenKdv);
                 sira++;
             }
 
