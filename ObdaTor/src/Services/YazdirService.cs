@@ -75,8 +75,7 @@ namespace ObdaTor.Services
                         // A design row is created for the report when none exists yet.
                         if (raporDizayn == null)
                         {
-                            raporDizayn = db.RaporDizayn.Create();
-                            raporDizayn.rapor_id = raporBilgi.id;
+                            raporDizayn = new RaporDizayn { rapor_id = raporBilgi.id };
                             db.RaporDizayn.Add(raporDizayn);
                         }
                         raporDizayn.icerik = Report.ReportResourceString;

@@ -27,16 +27,6 @@ namespace YMMAsistanProject.YmmIslem
             long belgDonem = lkUpKonuEildigiDonem.EditValue.ToLong();
             long yklDonem = lkUpYuklendigiDonem.EditValue.ToLong();
 
-            // Stays 0 when the selected loading type is not 1, 2 or 3, so rows without their own
-            // type get a zero amount.
-            decimal oran = 0;
-            if (yuklenimTur == 1)
-                oran = txtYuklenimOrani1.EditValue.ToDecimal();
-            else if (yuklenimTur == 2)
-                oran = txtYuklenimOrani2.EditValue.ToDecimal();
-            else if (yuklenimTur == 3)
-                oran = txtYuklenimOrani3.EditValue.ToDecimal();
-
 
             foreach (var item in dataListSecilenler)
             {
@@ -51,7 +41,7 @@ namespace YMMAsistanProject.YmmIslem
 
                 // The rate is reset per row from the row's own type, so a row keeps the rate of
                 // the type it already had; a row with another type gets a zero rate.
-                oran = 0;
+                decimal oran = 0;
                 if (item.yuklenim_tur_id == 1) oran = txtYuklenimOrani1.EditValue.ToDecimal();
                 if (item.yuklenim_tur_id == 2) oran = txtYuklenimOrani2.EditValue.ToDecimal();
                 if (item.yuklenim_tur_id == 3) oran = txtYuklenimOrani3.EditValue.ToDecimal();
