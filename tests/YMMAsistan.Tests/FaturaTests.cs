@@ -195,6 +195,57 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void Editing_a_lines_quantity_vat_amount_or_total_keeps_the_quantity_and_prices_it_from_the_total()
+        {
+            Hazirla();
+            var f = Fatura("A", "1001");
+            var db = new dbCon();
+            db.YmmFaturaDetay.Add(new YmmFaturaDetay { ymm_fatura_id = f.id, hizmet = "Pamuk İpliği", hizmet_tur = "KG", miktar = 1, kdv_oran = 20, tutar = 1000, kdv_tutar = 200, tutar_satir = 1200 });
+            db.YmmFaturaDetay.Add(new YmmFaturaDetay { ymm_fatura_id = f.id, hizmet = "Boya", hizmet_tur = "LT", miktar = 1, kdv_oran = 10, tutar = 100, kdv_tutar = 10, tutar_satir = 110 });
+            db.SaveChanges();
+            using (var liste = Liste(0))
+            using (var kart = new frmFaturaKart(FormTests.Alan<BaseClass>(liste, "donemSecim"), 0, f.id, FormTests.Alan<YmmFaturaKarsitInceleme>(liste, "karsitIncelem")))
+            {
+                FormTests.Goster(kart);
+                HucreYaz(kart, 0, "miktar", "3");
+                HucreYaz(kart, 0, "kdv_tutar", "250");
+                HucreYaz(kart, 1, "tutar_satir", "121");
+                var mesajlar = TestDb.Mesajlar(() => FormTests.Alan<SimpleButton>(kart, "btnKaydet").PerformClick());
+                Assert.Equal(new[] { "Kayıt Edildi!" }, mesajlar);
+            }
+            db = new dbCon();
+            var satirlar = db.YmmFaturaDetay.Where(d => d.ymm_fatura_id == f.id).OrderBy(d => d.id).ToList();
+            Assert.Equal(new[] { (3m, 1000m, 200m, 1200m), (1m, 110m, 11m, 121m) }, satirlar.Select(d => (d.miktar, d.tutar, d.kdv_tutar, d.tutar_satir)));
+            Assert.Equal("Pamuk İpliği,Boya~3 KG,1 LT", db.YmmFatura.Find(f.id).ad);
+        }
+
+        [Fact]
+        public void Saving_a_reopened_checks_invoice_keeps_its_examined_company()
+        {
+            Hazirla();
+            var db = new dbCon();
+            var ki = new YmmFaturaKarsitInceleme { ymm_sozlesme_donem_id = donemId, ymm_satici_musteri_id = saticiId, sira = "1", durum = 0, aktif = true };
+            db.YmmFaturaKarsitInceleme.Add(ki);
+            db.SaveChanges();
+            var f = Fatura("A", "1");
+            db.YmmFatura.Find(f.id).karsit_inceleme_ymm_musteri_id = saticiId;
+            db.YmmFaturaDetay.Add(new YmmFaturaDetay { ymm_fatura_id = f.id, hizmet = "Pamuk İpliği", miktar = 1, kdv_oran = 20, tutar = 1000, kdv_tutar = 200, tutar_satir = 1200 });
+            db.SaveChanges();
+
+            // As Karşıt İnceleme's "Fatura Listesi" opens the invoice of its check.
+            using (var liste = new frmFaturaList(0, ki.id))
+            {
+                FormTests.Goster(liste);
+                using (var kart = new frmFaturaKart(FormTests.Alan<BaseClass>(liste, "donemSecim"), 0, f.id, FormTests.Alan<YmmFaturaKarsitInceleme>(liste, "karsitIncelem")))
+                {
+                    FormTests.Goster(kart);
+                    Assert.Equal(new[] { "Kayıt Edildi!" }, TestDb.Mesajlar(() => FormTests.Alan<SimpleButton>(kart, "btnKaydet").PerformClick()));
+                }
+            }
+            Assert.Equal(saticiId, new dbCon().YmmFatura.Find(f.id).karsit_inceleme_ymm_musteri_id);
+        }
+
+        [Fact]
         public void A_second_invoice_with_the_same_series_and_number_in_the_period_is_refused()
         {
             Hazirla();

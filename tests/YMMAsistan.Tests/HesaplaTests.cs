@@ -14,7 +14,7 @@ namespace YMMAsistan.Tests
             var haric = dbUtils.Hesapla(100m, 1m, false, 20m);
             Assert.Equal(100m, haric.tutar);
             Assert.Equal(120m, haric.dahilTutar);
-            // An edit in the kdv_tutar column: the price includes VAT.
+            // An edit in the tutar_satir (total) column: the price includes VAT.
             var dahil = dbUtils.Hesapla(118m, 1m, true, 18m);
             Assert.Equal(100m, dahil.tutar);
             Assert.Equal(118m, dahil.dahilTutar);

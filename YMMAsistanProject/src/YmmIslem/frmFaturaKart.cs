@@ -64,11 +64,13 @@ namespace YMMAsistanProject.YmmIslem
             txtAd.Text = donemSecim.ymm_musteri_ad;
             donemId = donemSecim.id;
             musteriId =  donemSecim.ymm_musteri_id.ToLong();
+            // The list's counter-check (null outside review mode) is kept for new and reopened
+            // records alike, so saving a reopened one writes back the same examined company.
+            karsitInceleme = _karsitInceleme;
             // In counter-check mode on a new record, the examined company's name replaces the
             // client name box at the same position.
             if (kayitId == 0 && _karsitInceleme != null)
             {
-                karsitInceleme = _karsitInceleme;
                 var satici = YmmMusteriListForm.FirstOrDefault(t => t.id == _karsitInceleme.ymm_satici_musteri_id);
                 lblCari.Text = "İncelenen Firma";
                 txtInceleneFirmaAd.Text = satici.ad;
@@ -713,22 +715,24 @@ namespace YMMAsistanProject.YmmIslem
             if (view.FocusedRowHandle > -1) detay = belgeDetayList[view.FocusedRowHandle];
 
             bool kdvdahilfrmKontrol = true;
-            // Quantity is forced to 1 for the price calculation, so the row totals never depend on
-            // the quantity column. miktar is also overwritten with 1 below.
-            decimal miktar = 1;
+            // The amounts are whole-line amounts, so the price calculation takes a quantity of 1
+            // and the row totals never depend on the quantity column. The line keeps its own
+            // quantity, or the one just typed into that column.
+            decimal miktar = e.Column.FieldName == "miktar" ? e.Value.ToDecimal() : detay.miktar;
             decimal fiyat = detay.tutar;
             decimal kdvsatir = detay.kdv_oran;
             string EditValueDegeri = e.Value.ToNnString();
             // An edit in the tutar column is treated as a VAT-excluded price. An edit in the
-            // kdv_tutar column is passed with the VAT-included flag set. A rate edit recalculates
-            // from the existing price. Any other column recalculates with the stored values.
+            // tutar_satir (total) column is passed with the VAT-included flag set. A rate edit
+            // recalculates from the existing price. Any other column, the VAT amount included,
+            // recalculates with the stored values.
             if (e.Column.FieldName == "tutar")
             {
                 kdvdahilfrmKontrol = false;
                 fiyat = e.Value.ToDecimal();
 
             }
-            else if (e.Column.FieldName == "kdv_tutar")
+            else if (e.Column.FieldName == "tutar_satir")
             {
                 kdvdahilfrmKontrol = true;
                 fiyat = e.Value.ToDecimal();
@@ -741,7 +745,7 @@ namespace YMMAsistanProject.YmmIslem
             else
                 kdvdahilfrmKontrol = false;
 
-            FiyatHesaplaDto tutarlar = dbUtils.Hesapla(fiyat, miktar, kdvdahilfrmKontrol, kdvsatir);
+            FiyatHesaplaDto tutarlar = dbUtils.Hesapla(fiyat, 1, kdvdahilfrmKontrol, kdvsatir);
             detay.miktar = miktar;
 
             detay.tutar = tutarlar.tutar;
