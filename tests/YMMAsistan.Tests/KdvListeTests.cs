@@ -277,6 +277,21 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void The_loaded_VAT_list_drops_the_invoices_chosen_before_the_period_changes()
+        {
+            Hazirla();
+            Incele();
+            using (var liste = Ac(this, new frmKdvYuklenecekList()))
+            {
+                Alan<GridView>(liste, "viewList").SetRowCellValue(0, "secili", true);
+                Assert.Equal(new[] { "Seçilenler listeye eklendi.1 Adet" }, Tikla(liste, "btnSecimEkle"));
+                Alan<SearchLookUpEdit>(liste, "lkUpMusteriDonem").EditValue = null;
+                Application.DoEvents();
+                Assert.Equal(0, Alan<GridView>(liste, "viewYuklenecek").DataRowCount);
+            }
+        }
+
+        [Fact]
         public void A_list_given_to_the_tax_office_cannot_be_deleted()
         {
             Hazirla();

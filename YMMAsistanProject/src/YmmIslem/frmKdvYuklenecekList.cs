@@ -439,6 +439,10 @@ where do.aktif=1 {whereKullanici} {whereMusteri} ";
             }
             else
                 lblBilgi.Text = "-";
+            // Invoices chosen for another client or period are dropped, since the save loads them
+            // all into the period chosen now.
+            dataListSecilenler = new List<YuklencekFaturalarDto>();
+            SecilenleriListele();
             // Changing the period always triggers a reload of the invoice list, including when the
             // period is cleared.
             btnListele.PerformClick();
