@@ -142,6 +142,24 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void A_client_update_whose_download_fails_says_so_and_unpacks_nothing()
+        {
+            // The test settings point GuncellemeAdres at port 1, which refuses at once.
+            var mesajlar = TestDb.Mesajlar(() =>
+            {
+                var guncelle = new frmClientUpdate();
+                guncelle.Show();
+                for (int i = 0; i < 100 && !guncelle.IsDisposed; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
+            });
+            File.Delete("YmmAsistanClient.zip");
+            Assert.Equal(new[] { "Güncelleme dosyası indirilemedi!" }, mesajlar);
+        }
+
+        [Fact]
         public void Yedekle_writes_a_backup_file()
         {
             Veritabani();

@@ -65,6 +65,13 @@ namespace YMMAsistan.Forms
             istemci.DownloadFileCompleted += (s, e) =>
             {
                 progressBar1.Visible = false;
+                // A failed or cancelled download leaves no whole archive to unpack.
+                if (e.Error != null || e.Cancelled)
+                {
+                    MessageBox.Show("Güncelleme dosyası indirilemedi!");
+                    Close();
+                    return;
+                }
                 var zipYolu = Application.StartupPath + "\\YmmAsistanClient.zip";
                 ExtractFileToDirectory(zipYolu, Application.StartupPath);
             };
