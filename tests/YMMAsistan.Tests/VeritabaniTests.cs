@@ -161,6 +161,13 @@ namespace YMMAsistan.Tests
         }
 
         [Fact]
+        public void Execute_passes_a_failing_statement_on_to_its_caller()
+        {
+            TestDb.Yeni();
+            Assert.ThrowsAny<Exception>(() => BusData.Execute("update ymm_fatura set yok_boyle_kolon=1"));
+        }
+
+        [Fact]
         public void YedekAl_writes_a_backup_that_opens_with_the_same_rows()
         {
             TestDb.Yeni();

@@ -265,7 +265,7 @@ namespace ObdaTor.Business
         }
 
         /// <summary>
-        /// Exceptions are caught here, so callers cannot tell whether the statement ran.
+        /// A failing statement throws on to the caller, so it does not go on as if it ran.
         /// </summary>
         public static void Execute(string sql)
         {
@@ -279,6 +279,7 @@ namespace ObdaTor.Business
             {
 
                 var msg = ex.Message + " " + sql;
+                throw;
             }
         }
 
